@@ -1,0 +1,62 @@
+using System.Windows;
+
+namespace MSIXBundleWizard
+{
+    /// <summary>
+    /// Interaction logic for WizardPage1.xaml
+    /// </summary>
+    public partial class WizardPage1 : System.Windows.Navigation.PageFunction<WizardResult>
+    {
+        private MsixBundleViewModel _wizardData = null;
+        public WizardPage1(MsixBundleViewModel wizardData)
+        {
+            InitializeComponent();
+
+            _wizardData = wizardData;
+            this.DataContext = wizardData;
+        }
+
+        /// <summary>
+        /// Page 2 gets the same view model instance, so data entered on any page is shared by all
+        /// of them.
+        /// </summary>
+        private void nextButton_Click(object sender, RoutedEventArgs e)
+        {
+            /* Check for atleast one package */
+            if (MsixPackageItemsView.Items.Count > 0)
+            {
+                WizardPage2 wizardPage = new WizardPage2(_wizardData);
+                // Subscribing to page 2's Return lets a Finish or Cancel from deeper pages pass
+                // back through this page.
+                wizardPage.Return += new ReturnEventHandler<WizardResult>(wizardPage_Return);
+
+                NavigationService?.Navigate(wizardPage);
+            }
+            else
+            {
+                MessageBox.Show("Please add atleast one package for bundling.");
+            }
+        }
+
+        public void wizardPage_Return(object sender, ReturnEventArgs<WizardResult> e)
+        {
+            OnReturn(e);
+        }
+
+        private void cancelButton_Click(object sender, RoutedEventArgs e)
+        {
+            if (MessageBoxResult.Yes == MessageBox.Show(MSIXBundleWizard.Properties.Resources.CANCEL_CONFIRM_MSG, MSIXBundleWizard.Properties.Resources.BUNDLE_APP_NAME, MessageBoxButton.YesNo))
+            {
+                /* Clear all ListView items */
+                MsixPackageItemsView.Items.Clear();
+
+                OnReturn(new ReturnEventArgs<WizardResult>(WizardResult.Canceled));
+            }
+        }
+
+        private void helpButton_Click(object sender, RoutedEventArgs e)
+        {
+            Utils.LaunchHelp("/helplibrary/MSIXBundleUtility.htm");
+        }
+    }
+}
