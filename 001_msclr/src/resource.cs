@@ -19,7 +19,7 @@ public class Resource
         // The bytes are copied into a managed array, so the result outlives the freed resource
         // handle.
         System.Runtime.InteropServices.Marshal.Copy(h, buffer, 0, size);
-        Module1.FreeResource(module, h);
+        Module1.FreeResource(h);
  
         return buffer;
     }

@@ -1109,7 +1109,7 @@ internal partial class Module1
             {
                 return -2147418113;
             }
-            int count = ((SmoCollectionBase)columns).Count;
+            int count = columns.Count;
             for (int i = 0; i < count; i++)
             {
                 Column column = columns[i];
