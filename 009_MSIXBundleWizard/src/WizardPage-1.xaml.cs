@@ -1,4 +1,7 @@
+using System.Linq;
 using System.Windows;
+using System.Windows.Navigation;
+using Microsoft.Win32;
 
 namespace MSIXBundleWizard
 {
@@ -57,6 +60,41 @@ namespace MSIXBundleWizard
         private void helpButton_Click(object sender, RoutedEventArgs e)
         {
             Utils.LaunchHelp("/helplibrary/MSIXBundleUtility.htm");
+        }
+
+        /// <summary>
+        /// Adds the chosen packages to the view model and to the list; a file listed already is
+        /// skipped.
+        /// </summary>
+        private void addButton_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Title = MSIXBundleWizard.Properties.Resources.SELECT_MSIX_PACKAGES;
+            openFileDialog.Filter = "MSIX packages (*.msix)|*.msix";
+            openFileDialog.Multiselect = true;
+
+            if (openFileDialog.ShowDialog() == true)
+            {
+                foreach (string sFilePath in openFileDialog.FileNames)
+                {
+                    MsixPackageItemViewModel item = _wizardData.AddPackage(sFilePath);
+                    if (item != null)
+                        MsixPackageItemsView.Items.Add(item);
+                }
+            }
+        }
+
+        private void removeButton_Click(object sender, RoutedEventArgs e)
+        {
+            if ((MsixPackageItemsView.SelectedItems.Count > 0) &&
+                (MessageBoxResult.Yes == MessageBox.Show(MSIXBundleWizard.Properties.Resources.REMOVE_CONFIRM_MSG, MSIXBundleWizard.Properties.Resources.BUNDLE_APP_NAME, MessageBoxButton.YesNo)))
+            {
+                foreach (MsixPackageItemViewModel item in MsixPackageItemsView.SelectedItems.Cast<MsixPackageItemViewModel>().ToList())
+                {
+                    _wizardData.MsixPackageItems.Remove(item);
+                    MsixPackageItemsView.Items.Remove(item);
+                }
+            }
         }
     }
 }
