@@ -15,11 +15,15 @@ internal partial class Module1
         try
         {
             Encoding encoding = bUnicode ? Encoding.Unicode : Encoding.Default;
-            using (StreamWriter writer = new StreamWriter(strScriptFile, true, encoding))
+            using (FileStream stream = new FileStream(strScriptFile, FileMode.Append, FileAccess.Write))
             {
+                // A new Unicode file starts with the byte order mark; ANSI text has none.
+                byte[] bytes = bUnicode && stream.Length == 0 ? encoding.GetPreamble() : new byte[0];
+                stream.Write(bytes, 0, bytes.Length);
                 foreach (string line in lines)
                 {
-                    writer.WriteLine(line);
+                    bytes = encoding.GetBytes(line + Environment.NewLine);
+                    stream.Write(bytes, 0, bytes.Length);
                 }
             }
             return 1;
