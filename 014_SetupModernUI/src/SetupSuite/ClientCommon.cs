@@ -67,6 +67,11 @@ namespace SetupSuite
 		ebsResourceInit				=	17,
 
 		/// <summary>
+		/// The engine is asking whether to cancel; the UI then lets a waiting call go without asking again.
+		/// </summary>
+		ebsQueryCancelled			=	18,
+
+		/// <summary>
 		/// Negative so that it never collides with a real state counted up from zero.
 		/// </summary>
 		ebsInvalid					=	-1

@@ -76,6 +76,13 @@ namespace Setup_ModernUI
             pbCancel = _pUIHandler.CancelInstall; // - if not supported we'll just ignore
         }
 
+        public void OnParcelEvent(EnumParcelProgressState eState, Parcel pParcel, out bool pbCancel)
+        {
+            // The parcel's step ("installing ...", "complete") becomes the install caption.
+            _pUIHandler._pevtISInstallStatus.Set(ConstructInstallStatusMessage(eState, pParcel), null);
+            pbCancel = _pUIHandler.CancelInstall;
+        }
+
         public void Initialize(CEventHandler pHandler, Parcel pParcel)
         {
             _pUIHandler = pHandler;

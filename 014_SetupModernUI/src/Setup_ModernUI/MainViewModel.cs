@@ -10,7 +10,7 @@ using System.Windows.Interop;
 using System.Windows.Media;
 using System.Windows.Threading;
 using System.Xml;
-using static SetupSuite;
+using SetupSuite;
 using MessageBox = System.Windows.MessageBox;
 
 namespace Setup_ModernUI
