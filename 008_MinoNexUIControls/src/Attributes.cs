@@ -22,5 +22,6 @@ namespace MinoNex.UI.Controls
         ColonSeparated,
         NextArgument,
         NextOrColon,
+        Anywhere,
     }
 }

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 using System.Globalization;
-using MinoNex.Interop.Msi;
+using static MinoNex.Interop.Msi;
 
 namespace MinoNex.UI.Controls
 {

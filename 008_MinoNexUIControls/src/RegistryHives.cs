@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Windows.Forms;
-using MinoNex.Interop.Msi;
+using static MinoNex.Interop.Msi;
 
 namespace MinoNex.UI.Controls
 {
@@ -288,7 +288,7 @@ namespace MinoNex.UI.Controls
             ValueList.Size = new System.Drawing.Size(305, 278);
             ValueList.TabIndex = 0;
             ValueList.UseCompatibleStateImageBehavior = false;
-            ValueList.View = View.Details;
+            ValueList.View = System.Windows.Forms.View.Details;
 
             ValueName.Text = "Name";
             ValueData.Text = "Data";
