@@ -32,6 +32,8 @@ namespace Toolset.Tests
             m_form.Dispose();
             foreach (string file in new[] { "Viewer.appv", "ToolsDemo.appv", "ToolsDemo_DeploymentConfig.xml" })
                 File.Delete(Path.Combine(ExeDir, file));
+            if (Directory.Exists(m_state))
+                Directory.Delete(m_state, true);
         }
 
         // a package with the manifest the client reads; a display name also gets a deployment config
