@@ -395,6 +395,9 @@ namespace MinoNex.Interop
         {
             private int Handle;
             private bool Executed;
+            /// <summary>Set by the first enumeration: a later one executes the query again, with LastParameters.</summary>
+            private bool Enumerated;
+            private object[] LastParameters;
 
             internal View(int handle)
             {
@@ -404,6 +407,7 @@ namespace MinoNex.Interop
             /// <summary>Executes with the parameters in a record: int, string or null each.</summary>
             public View Execute(params object[] Parameters)
             {
+                LastParameters = Parameters;
                 if (Parameters == null || Parameters.Length == 0)
                     return Execute((Record)null);
 
@@ -473,8 +477,9 @@ namespace MinoNex.Interop
 
             public IEnumerator<Record> GetEnumerator()
             {
-                if (!Executed)
-                    Execute();
+                if (!Executed || Enumerated)
+                    Execute(LastParameters);
+                Enumerated = true;
                 Record record;
                 while ((record = Fetch()) != null)
                     yield return record;
