@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using MinoNex.UI.Controls;
+using Xunit;
+using static MinoNex.Interop.Msi;
+
+namespace Toolset.Tests
+{
+    /// <summary>
+    /// The Msi wrapper (006) over the msi.dll stand-in, through 008's controls and views.
+    /// Packages are made at test time with msitools' msibuild.
+    /// </summary>
+    public class MsiTests : IDisposable
+    {
+        const string CreateProperty = "CREATE TABLE `Property` (`Property` CHAR(72) NOT NULL, `Value` LONGCHAR NOT NULL LOCALIZABLE PRIMARY KEY `Property`)";
+        const string CreateComponent = "CREATE TABLE `Component` (`Component` CHAR(72) NOT NULL, `ComponentId` CHAR(38), `Directory_` CHAR(72) NOT NULL, `Attributes` SHORT NOT NULL, `Condition` CHAR(255), `KeyPath` CHAR(72) PRIMARY KEY `Component`)";
+        const string CreateRegistry = "CREATE TABLE `Registry` (`Registry` CHAR(72) NOT NULL, `Root` SHORT NOT NULL, `Key` CHAR(255) NOT NULL LOCALIZABLE, `Name` CHAR(255) LOCALIZABLE, `Value` LONGCHAR LOCALIZABLE, `Component_` CHAR(72) NOT NULL PRIMARY KEY `Registry`)";
+
+        readonly string dir = Path.Combine(Path.GetTempPath(), "msitests-" + Path.GetRandomFileName());
+
+        public MsiTests()
+        {
+            Directory.CreateDirectory(dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>Builds a package in the test folder from SQL statements.</summary>
+        string Package(string name, params string[] queries)
+        {
+            string msi = Path.Combine(dir, name);
+            string args = "\"" + msi + "\"" + string.Concat(queries.Select(q => " -q \"" + q + "\""));
+            using (var p = Process.Start(new ProcessStartInfo("msibuild", args) { UseShellExecute = false }))
+            {
+                p.WaitForExit();
+                Assert.Equal(0, p.ExitCode);
+            }
+            return msi;
+        }
+
+        static string Property(string name, string value)
+        {
+            return "INSERT INTO `Property` (`Property`, `Value`) VALUES ('" + name + "', '" + value + "')";
+        }
+
+        static List<string> Rows(IView view)
+        {
+            return view.Select(r => r.GetType().Name + ":" + r.GetString(1) + "=" + r.GetString(2)).ToList();
+        }
+
+        [Fact]
+        public void TransformedViewReadsTheRowsOfATable()
+        {
+            string msi = Package("a.msi", CreateProperty, Property("ProductName", "Demo"), Property("Manufacturer", "MinoNex"));
+            using (Database db = OpenDatabase(msi, PersistMode.ReadOnly))
+            using (MsiTransformedView view = MsiTransformedView.CreateViewOfDatabase(db, "Property"))
+            {
+                Assert.Equal(new[] { "Property", "Value" }, view.GetColumnNames());
+                Assert.Equal(new[] { "Record:ProductName=Demo", "Record:Manufacturer=MinoNex" }, Rows(view));
+            }
+        }
+
+        [Fact]
+        public void BadQueryRaisesMsiExceptionAndAMissingTableGivesNoView()
+        {
+            string msi = Package("a.msi", CreateProperty);
+            using (Database db = OpenDatabase(msi, PersistMode.ReadOnly))
+            {
+                var e = Assert.Throws<MsiException>(() => db.OpenView("SELECT * FROM `Property` WHERE"));
+                Assert.Equal(MsiError.ERROR_BAD_QUERY_SYNTAX, e.MsiError);
+                Assert.Null(e.MsiErrorRecord);
+
+                // 008 reads the syntax error of a missing table (and of a missing _TransformView) as "no such table".
+                Assert.Null(MsiTransformedView.CreateViewOfDatabase(db, "Nope"));
+            }
+        }
+
+        [Fact]
+        public void RegistryHivesShowsTheKeysOfAPackageUnderTheirRoots()
+        {
+            string msi = Package("reg.msi", CreateComponent, CreateRegistry,
+                "INSERT INTO `Component` (`Component`, `Directory_`, `Attributes`) VALUES ('Main', 'TARGETDIR', 0)",
+                "INSERT INTO `Registry` (`Registry`, `Root`, `Key`, `Name`, `Value`, `Component_`) VALUES ('RegMachine', 2, 'MinoNexDemo', 'InstallDir', 'C:\\Demo', 'Main')",
+                "INSERT INTO `Registry` (`Registry`, `Root`, `Key`, `Name`, `Value`, `Component_`) VALUES ('RegUser', 1, 'Settings', 'Theme', 'Dark', 'Main')");
+            using (Database db = OpenDatabase(msi, PersistMode.ReadOnly))
+            using (RegistryHives hives = new RegistryHives())
+            {
+                hives.Database = db;
+                TreeView tree = (TreeView)((SplitContainer)hives.Controls[0]).Panel1.Controls[0];
+                Assert.Equal(new[] { "HKEY_CLASSES_ROOT", "HKEY_CURRENT_USER", "HKEY_LOCAL_MACHINE", "HKEY_USERS", "HKEY_USER_SELECTABLE" },
+                    tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Equal("Settings", tree.Nodes[1].Nodes.Cast<TreeNode>().Single().Text);
+                TreeNode machine = tree.Nodes[2].Nodes.Cast<TreeNode>().Single();
+                Assert.Equal("MinoNexDemo", machine.Text);
+                Assert.Equal("RegMachine", machine.ToolTipText);
+            }
+        }
+
+        [Fact]
+        public void WithoutAProductKeyTheToolsAreNotExpress()
+        {
+            Assert.False(MinoNexHelp.IsExpress);
+            Assert.True(MinoNexHelp.Check());
+        }
+    }
+}
