@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using SchemaConflict = MsiDiff.MsiDiff.SchemaConflict;
 
 namespace MsiDiff
 {

@@ -5,7 +5,8 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using MinoNex.Interop.Msi;
+using static MinoNex.Interop.Msi;
+using SchemaConflict = MsiDiff.MsiDiff.SchemaConflict;
 
 namespace MsiDiff
 {

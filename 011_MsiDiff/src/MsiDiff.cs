@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
 using System.Collections.Generic;
-using MinoNex.Interop.Msi;
+using static MinoNex.Interop.Msi;
 using MinoNex.UI.Controls;
 using System.Runtime.InteropServices;
 
@@ -829,7 +829,7 @@ namespace MsiDiff
 			    xml.WriteStartElement(ColumnNames[x]);
 			    xml.WriteAttributeString("Type", ColumnTypes[x]);
 
-			    if( x <= KeyCount )
+			    if( x < KeyCount )
 				    xml.WriteAttributeString("Key", "Y");
 
 			    xml.WriteEndElement();

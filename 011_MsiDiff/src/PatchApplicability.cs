@@ -1,4 +1,4 @@
-using MinoNex.Interop.Msi;
+using static MinoNex.Interop.Msi;
 using MsiDiff.Properties;
 using System;
 using System.Windows.Forms;
