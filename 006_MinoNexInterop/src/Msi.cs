@@ -116,11 +116,13 @@ namespace MinoNex.Interop
         public enum TransformViewDataType
         {
             Size = 0x00FF,
-            TypeMask = 0x0F00,
+            /// <summary>The type bits without the localizable bit 0x0200.</summary>
+            TypeMask = 0x0D00,
             TypeInteger = 0x0100,
             TypeIntegerAlternate = 0x0500,
             TypeBinary = 0x0900,
-            TypeLocalizable = 0x0F00,
+            /// <summary>A string column, localizable (0x0F00 in _Columns) or not (0x0D00).</summary>
+            TypeLocalizable = 0x0D00,
             Nullable = 0x1000,
             PrimaryKey = 0x2000,
         }
