@@ -13,6 +13,11 @@ if [ -n "$missing" ]; then
     DEBIAN_FRONTEND=noninteractive apt-get install -y -q $missing
 fi
 
+# PowerShell (the dotnet tool) runs the scripts of the System.Management.Automation stand-in;
+# the App-V client stand-in's module and its registry value go into place for the launcher.
+dotnet tool install --global PowerShell --version 7.6.10 >/dev/null || dotnet tool update --global PowerShell --version 7.6.10
+sh stubs/AppVClient/install.sh
+
 # Native stand-ins (stubs/*/Makefile), before the managed build that ships them.
 for mk in stubs/*/Makefile; do
     if [ -f "$mk" ]; then make -C "$(dirname "$mk")"; fi

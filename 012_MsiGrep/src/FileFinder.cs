@@ -41,6 +41,7 @@ namespace MsiGrep
 
         public static IEnumerable<string> GetFilesRecursive(string folder, params string[] filters)
         {
+            folder = Path.GetFullPath(folder);  // GetFiles and GetDirectories hand back paths that already hold the folder
             var subfolders = new Stack<string>();
             subfolders.Push("");
 
