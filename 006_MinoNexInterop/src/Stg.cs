@@ -715,9 +715,8 @@ namespace MinoNex.Interop
                                 File.Delete(fileName);
                                 // Each extracted file sits alone in its own GUID-named temporary
                                 // directory, so once the file is gone that directory should be
-                                // empty and can be removed. This relies on '\\' separators, which
-                                // Path.Combine produces on Windows.
-                                Directory.Delete(fileName.Substring(0, fileName.LastIndexOf("\\")));
+                                // empty and can be removed.
+                                Directory.Delete(fileName.Substring(0, fileName.LastIndexOf(Path.DirectorySeparatorChar)));
                             }
                             catch (IOException)
                             {

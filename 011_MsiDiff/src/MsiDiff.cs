@@ -1051,9 +1051,16 @@ namespace MsiDiff
 		/// <returns>IEnmerable collection of Record rows from the database.</returns>
 		private IEnumerable<Record> GetTransformed( string query, Record record )
 		{
+			MinoNex.Interop.Msi.View transformView;
+
+			// A database to which no view transform was applied has no _TransformView: the query
+			// is then a syntax error and there is nothing to enumerate.
+			try { transformView = msidb.OpenExecute(query, record); }
+			catch( MsiException ex ) { if( ex.MsiError != MsiError.ERROR_BAD_QUERY_SYNTAX ) throw; yield break; }
+
 			// The view stays open until enumeration ends or the enumerator is disposed. foreach
 			// does both.
-			using( MinoNex.Interop.Msi.View transformView = msidb.OpenExecute(query, record) )
+			using( transformView )
 			{
 				foreach( Record transformed in transformView )
 					yield return transformed;
