@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using SetupSuite;
 
@@ -31,7 +32,7 @@ namespace Setup_ModernUI
         /// <summary>
         /// Every handler added to the engine or to a parcel, removed again on shutdown.
         /// </summary>
-        private List<Tuple<object, ComAwareEventInfo, Delegate>> _engineHandlers = new List<Tuple<object, ComAwareEventInfo, Delegate>>();
+        private List<Tuple<object, EventInfo, Delegate>> _engineHandlers = new List<Tuple<object, EventInfo, Delegate>>();
 
         public BootstrapProperty _pevtISParcelStatus;
         public BootstrapProperty _pevtISInstallStatus;
@@ -124,7 +125,7 @@ namespace Setup_ModernUI
         /// </summary>
         public void OnUIShutdown()
         {
-            foreach (Tuple<object, ComAwareEventInfo, Delegate> handler in _engineHandlers)
+            foreach (Tuple<object, EventInfo, Delegate> handler in _engineHandlers)
                 handler.Item2.RemoveEventHandler(handler.Item1, handler.Item3);
             _engineHandlers.Clear();
 
@@ -137,12 +138,12 @@ namespace Setup_ModernUI
         }
 
         /// <summary>
-        /// ComAwareEventInfo connects to the connection point of a COM object and calls the event's
-        /// add accessor on a managed one.
+        /// ComAwareEventInfo connects to the connection point of a COM object; a managed source
+        /// takes the handler through its own event.
         /// </summary>
         private void AddHandler(object source, Type eventInterface, string sEvent, Delegate handler)
         {
-            ComAwareEventInfo eventInfo = new ComAwareEventInfo(eventInterface, sEvent);
+            EventInfo eventInfo = Marshal.IsComObject(source) ? new ComAwareEventInfo(eventInterface, sEvent) : eventInterface.GetEvent(sEvent);
             eventInfo.AddEventHandler(source, handler);
             _engineHandlers.Add(Tuple.Create(source, eventInfo, handler));
         }

@@ -98,7 +98,7 @@ namespace Setup_ModernUI
                     else
                     {
                         valuePlusDefault = sLang;
-                        defaultValue = string.Format("%d", _text.FindIndex(a => a.Contains(sLang)));
+                        defaultValue = string.Format("{0}", _text.FindIndex(a => a.Contains(sLang)));
                         _value.Add(defaultValue);
                     }
 

@@ -48,8 +48,7 @@ namespace Setup_ModernUI
         /// <returns></returns>
         public override bool Get(out string sValue)
         {
-            // Always returns true. A mode with no case here, including eimRunUpdate, reads back as
-            // an empty string.
+            // Always returns true. A mode with no case here reads back as an empty string.
             bool bExists = true;
 
             switch (CEventHandler.EventHandler().GetInstallMode())
@@ -60,6 +59,7 @@ namespace Setup_ModernUI
                 case EnumInstallMode.eimModify: sValue = "modify"; break;
                 case EnumInstallMode.eimRepair: sValue = "repair"; break;
                 case EnumInstallMode.eimAdmin: sValue = "stage"; break;
+                case EnumInstallMode.eimRunUpdate: sValue = "update"; break;
                 case EnumInstallMode.eimInvalid:
                 default: sValue = ""; break;
             }

@@ -619,7 +619,7 @@ namespace Setup_ModernUI
         {
             using (XmlReader reader2 = XmlReader.Create(sSetupXml))
             {
-                reader2.Read();
+                reader2.MoveToContent();
                 Localization.GetLocalization().LoadScaleFactors(reader2);
                 reader2.MoveToElement();
 
@@ -733,7 +733,7 @@ namespace Setup_ModernUI
         {
             using (XmlReader reader1 = XmlReader.Create(sSetupXml))
             {
-                    reader1.Read();
+                    reader1.MoveToContent();
 
                 if (reader1.ReadToDescendant("MinimalPanelWizardPages"))
                 {
