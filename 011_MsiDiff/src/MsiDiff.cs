@@ -501,8 +501,8 @@ namespace MsiDiff
 			// Assigned only after the loop, so the DatabaseChanged handler that reloads the table
 			// list and the summary grid sees the sumInfo1 and sumInfo2 read above. The setter
 			// disposes the previous database.
-			msidb = newMsiDB;
 			SchemaConflicts = conflicts;
+			msidb = newMsiDB;
 
 			// Drops are accepted while at least one of compare, transform or patch is still
 			// possible.
