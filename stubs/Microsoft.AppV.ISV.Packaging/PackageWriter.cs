@@ -71,8 +71,9 @@ namespace Microsoft.ApplicationVirtualization.ISV
                         new XElement(ns + "Description", properties.Description ?? "")),
                     new XElement(ns + "TargetOSes", oses)));
 
-            string tmp = outputAppVFile + ".tmp";
-            using (ZipArchive zip = ZipFile.Open(tmp, ZipArchiveMode.Create))
+            if (File.Exists(outputAppVFile))
+                File.Delete(outputAppVFile);
+            using (ZipArchive zip = ZipFile.Open(outputAppVFile, ZipArchiveMode.Create))
             {
                 using (StreamWriter w = new StreamWriter(zip.CreateEntry("AppxManifest.xml").Open()))
                     manifest.Save(w);
@@ -86,9 +87,6 @@ namespace Microsoft.ApplicationVirtualization.ISV
                                 file.Substring(path.Length + 1).Replace(Path.DirectorySeparatorChar, '/'));
                 }
             }
-            if (File.Exists(outputAppVFile))
-                File.Delete(outputAppVFile);
-            File.Move(tmp, outputAppVFile);
         }
     }
 }
