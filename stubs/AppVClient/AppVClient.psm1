@@ -133,18 +133,13 @@ function Publish-AppvClientPackage {
 function Get-AppvClientPackage {
     [CmdletBinding()]
     param(
-        [Parameter(Position = 0)] [string] $Name = '*',
-        [string] $PackageId,
-        [string] $VersionId,
-        # Without -All only the packages published to this user or globally are returned.
-        [switch] $All
+        [Parameter(Position = 0)] [string] $Name = '*'
     )
+    # Only the packages published to this user or globally are returned.
     foreach ($rec in Read-AppvRecords) {
         $package = ConvertTo-AppvClientPackage $rec
         if ($package.Name -notlike $Name) { continue }
-        if ($PackageId -and $package.PackageId -ne $PackageId) { continue }
-        if ($VersionId -and $package.VersionId -ne $VersionId) { continue }
-        if (-not $All -and -not $package.IsPublishedGlobally -and -not $package.IsPublishedToUser) { continue }
+        if (-not $package.IsPublishedGlobally -and -not $package.IsPublishedToUser) { continue }
         $package
     }
 }
@@ -204,7 +199,6 @@ function Start-AppvVirtualProcess {
     [CmdletBinding()]
     param(
         [Parameter(Mandatory, Position = 0)] [string] $FilePath,
-        [Parameter(Position = 1)] [string[]] $ArgumentList,
         [Parameter(Mandatory)] [object] $AppvClientObject
     )
     $rec = Resolve-AppvRecords $AppvClientObject | Select-Object -First 1
@@ -227,7 +221,6 @@ function Start-AppvVirtualProcess {
     Set-Content -LiteralPath "$log.in" -Value $null
     $start = @{ FilePath = $program; PassThru = $true; WorkingDirectory = $(if (Test-Path $root) { $root } else { $rec.Folder })
                 RedirectStandardInput = "$log.in"; RedirectStandardOutput = "$log.out"; RedirectStandardError = "$log.err" }
-    if ($ArgumentList) { $start.ArgumentList = $ArgumentList }
     $process = Start-Process @start
     $rec.ProcessIds = @(@($rec.ProcessIds) + $process.Id)
     Save-AppvRecord $rec
