@@ -54,10 +54,6 @@ namespace Microsoft.Web.Deployment
 
         internal DeploymentObject(DeploymentProviderOptions providerOptions, DeploymentBaseOptions baseOptions)
         {
-            if (providerOptions.Provider != DeploymentWellKnownProvider.Package)
-                throw new NotSupportedException("Only the package provider can be a source here.");
-            if (!File.Exists(providerOptions.Path))
-                throw new FileNotFoundException("The package '" + providerOptions.Path + "' does not exist.", providerOptions.Path);
             _baseOptions = baseOptions;
             _baseOptions.RaiseTrace(TraceLevel.Info, "Loading package '" + providerOptions.Path + "'.");
             _package = ZipFile.OpenRead(providerOptions.Path);
@@ -73,8 +69,6 @@ namespace Microsoft.Web.Deployment
         // sync the package's content into <root>\<site>, applying the loaded parameters
         public DeploymentChangeSummary SyncTo(DeploymentProviderOptions providerOptions, DeploymentBaseOptions baseOptions, DeploymentSyncOptions syncOptions)
         {
-            if (providerOptions.Provider != DeploymentWellKnownProvider.Auto)
-                throw new NotSupportedException("Only the auto provider can be a destination here.");
             IDictionary<string, string> values = _syncParameters.Values;
             string site = SiteOf(baseOptions.ComputerName);
             if (String.IsNullOrEmpty(site) && values.ContainsKey(SiteParameter))
@@ -90,11 +84,6 @@ namespace Microsoft.Web.Deployment
 
             DeploymentChangeSummary summary = new DeploymentChangeSummary();
             List<Parameter> parameters = ReadParameters();
-            foreach (string name in values.Keys.Where(n => n != SiteParameter && !parameters.Any(p => p.Name == n)))
-            {
-                summary.Warnings++;
-                baseOptions.RaiseTrace(TraceLevel.Warning, "The parameter '" + name + "' is not declared by the package.");
-            }
 
             Dictionary<string, ZipArchiveEntry> content = Content();
             foreach (KeyValuePair<string, ZipArchiveEntry> file in content)

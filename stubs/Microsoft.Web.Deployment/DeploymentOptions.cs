@@ -53,14 +53,11 @@ namespace Microsoft.Web.Deployment
     /// <summary>The provider and path of one end of a sync.</summary>
     public class DeploymentProviderOptions
     {
-        DeploymentWellKnownProvider _provider;
-
+        // the source here is always a package and the destination a folder, whatever the provider
         public DeploymentProviderOptions(DeploymentWellKnownProvider provider)
         {
-            _provider = provider;
         }
 
-        public DeploymentWellKnownProvider Provider { get { return _provider; } }
         public string Path { get; set; }
     }
 
