@@ -84,7 +84,6 @@ namespace Toolset.Tests
             Assert.Equal(Path.Combine(m_dir, "Sample", "Product 1", "Release 1", "DiskImages", "DISK1"), task.Disk1Folder);
             Assert.Equal("Sample.msi", task.MSIPackageFileName);
             Assert.Contains("Sample Product", task.SummaryInfoComments);
-            Assert.Contains(task.Text(131, task.Disk1Folder), m_engine.Messages);
         }
 
         [Theory]

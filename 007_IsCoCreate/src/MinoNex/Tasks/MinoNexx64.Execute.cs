@@ -43,7 +43,6 @@ namespace MinoNex.Tasks
 			{ 119, "Project {0} (output group {1}) is not listed in OutputGroups." },
 			{ 120, "Project {0} has no output group {1}; it adds no files." },
 			{ 121, "DotNetUtilPath \"{0}\" must be a folder holding RegAsm.exe and InstallUtilLib.dll." },
-			{ 122, "The build engine could not be created from \"{0}\": {1}" },
 			{ 123, "The build engine failed with error 0x{0:X8}." },
 			{ 125, "MinoNex Express build task" },
 			{ 126, "MinoNex build task" },
@@ -51,10 +50,6 @@ namespace MinoNex.Tasks
 			{ 128, "Version 31.0, 64-bit." },
 			{ 129, "Copyright (C) MinoNex. All rights reserved." },
 			{ 130, "Options checked; starting the build engine." },
-			{ 131, "Disk1 folder: {0}" },
-			{ 132, "Package file: {0}" },
-			{ 133, "Summary information comments: {0}" },
-			{ 134, "Build finished: {0} error(s), {1} warning(s)." },
 			{ 143, "Found {0}." },
 			{ 145, "The PropertyOverrides item \"{0}\" has no {1} metadata." },
 			{ 146, "Property {0} is overridden more than once; \"{1}\" replaces the earlier value." },
@@ -86,7 +81,6 @@ namespace MinoNex.Tasks
 
 				WriteLogHeader();
 				RunBuild();
-				Msg(134, m_lErrorCount, m_lWarningCount);
 			}
 			finally
 			{
@@ -100,17 +94,7 @@ namespace MinoNex.Tasks
 		/// </summary>
 		unsafe protected void RunBuild()
 		{
-			IIsWiBuild pBuild = null;
-			try
-			{
-				pBuild = (IIsWiBuild)m_Is.CreateInstance(IsWiBuildModule, CLSID_IsWiBuild, typeof(IIsWiBuild).GUID);
-			}
-			catch (Exception ex)
-			{
-				Error(122, System.IO.Path.Combine(MinoNexPath, IsWiBuildModule), ex.Message);
-				return;
-			}
-
+			IIsWiBuild pBuild = (IIsWiBuild)m_Is.CreateInstance(IsWiBuildModule, CLSID_IsWiBuild, typeof(IIsWiBuild).GUID);
 			try
 			{
 				SetOption(pBuild, "Project", Project);
@@ -156,9 +140,6 @@ namespace MinoNex.Tasks
 				Disk1Folder = pBuild.GetOutput("Disk1Folder");
 				MSIPackageFileName = pBuild.GetOutput("MSIPackageFileName");
 				SummaryInfoComments = pBuild.GetOutput("SummaryInfoComments");
-				Msg(131, Disk1Folder);
-				Msg(132, MSIPackageFileName);
-				Msg(133, SummaryInfoComments);
 			}
 			finally
 			{
