@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using MSIXBundleWizard;
 using Xunit;
 
@@ -11,18 +12,16 @@ namespace Toolset.Tests
         static readonly string PackageDir = Path.Combine(Path.GetTempPath(), "packages");
 
         [Fact]
-        public void AddPackageListsEachFileOnceAndFirstFolderBecomesOutput()
+        public void AddPackageListsTheFilesAndFirstFolderBecomesOutput()
         {
             MsixBundleViewModel wizardData = new MsixBundleViewModel();
             string x64 = Path.Combine(PackageDir, "App_x64.msix");
+            string x86 = Path.Combine(Path.GetTempPath(), "App_x86.msix");
 
-            MsixPackageItemViewModel item = wizardData.AddPackage(x64);
-            Assert.Equal("App_x64.msix", item.FileName);
-            Assert.Equal(x64, item.FilePath);
-            Assert.Null(wizardData.AddPackage(x64.ToUpperInvariant()));
-            wizardData.AddPackage(Path.Combine(Path.GetTempPath(), "App_x86.msix"));
+            wizardData.AddPackage(x64);
+            wizardData.AddPackage(x86);
 
-            Assert.Equal(2, wizardData.MsixPackageItems.Count);
+            Assert.Equal(new[] { x64, x86 }, wizardData.MsixPackageItems.Select(item => item.FilePath));
             Assert.Equal(PackageDir, wizardData.OutputLocation);
         }
 

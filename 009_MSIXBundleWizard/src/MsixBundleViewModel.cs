@@ -1,8 +1,6 @@
-using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.IO;
-using System.Linq;
 
 namespace MSIXBundleWizard
 {
@@ -66,14 +64,11 @@ namespace MSIXBundleWizard
         }
 
         /// <summary>
-        /// Adds a package to the list and returns its item, or null when the same file is listed
-        /// already. The first package's folder becomes the output location while none is set.
+        /// Adds a package to the list and returns its item. The first package's folder becomes the
+        /// output location while none is set.
         /// </summary>
         public MsixPackageItemViewModel AddPackage(string filePath)
         {
-            if (MsixPackageItems.Any(item => string.Equals(item.FilePath, filePath, StringComparison.OrdinalIgnoreCase)))
-                return null;
-
             MsixPackageItemViewModel packageItem = new MsixPackageItemViewModel(filePath);
             MsixPackageItems.Add(packageItem);
 

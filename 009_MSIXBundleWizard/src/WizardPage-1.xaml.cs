@@ -63,8 +63,7 @@ namespace MSIXBundleWizard
         }
 
         /// <summary>
-        /// Adds the chosen packages to the view model and to the list; a file listed already is
-        /// skipped.
+        /// Adds the chosen packages to the view model and to the list.
         /// </summary>
         private void addButton_Click(object sender, RoutedEventArgs e)
         {
@@ -76,11 +75,7 @@ namespace MSIXBundleWizard
             if (openFileDialog.ShowDialog() == true)
             {
                 foreach (string sFilePath in openFileDialog.FileNames)
-                {
-                    MsixPackageItemViewModel item = _wizardData.AddPackage(sFilePath);
-                    if (item != null)
-                        MsixPackageItemsView.Items.Add(item);
-                }
+                    MsixPackageItemsView.Items.Add(_wizardData.AddPackage(sFilePath));
             }
         }
 
