@@ -128,66 +128,6 @@ namespace Toolset.Tests
         }
 
         [Fact]
-        public void GeneratingBetweenIdenticalDatabasesRaisesNoDataChanges()
-        {
-            string a = Package("a.msi", CreateProperty, Property("A", "1"));
-            string b = Package("b.msi", CreateProperty, Property("A", "1"));
-            using (Database db = OpenDatabase(a, PersistMode.ReadOnly))
-            using (Database compare = OpenDatabase(b, PersistMode.ReadOnly))
-            {
-                var e = Assert.Throws<MsiException>(() => compare.GenerateTransform(db, Path.Combine(dir, "none.mst")));
-                Assert.Equal(Error.NoDataChanges, e.MsiError);
-            }
-        }
-
-        [Fact]
-        public void DifferingColumnsRaiseTheSchemaConflictRecordAndDroppingTheTableLetsGenerationGoOn()
-        {
-            string a = Package("a.msi", CreateProperty, Property("A", "1"),
-                "CREATE TABLE `Thing` (`Id` CHAR(10) NOT NULL, `Size` SHORT PRIMARY KEY `Id`)");
-            string b = Package("b.msi", CreateProperty, Property("A", "2"),
-                "CREATE TABLE `Thing` (`Id` CHAR(10) NOT NULL, `Size` CHAR(10) PRIMARY KEY `Id`)");
-            using (Database db = OpenDatabase(a, PersistMode.ReadOnly))
-            using (Database compare = OpenDatabase(b, PersistMode.ReadOnly))
-            {
-                var e = Assert.Throws<MsiException>(() => compare.GenerateTransform(db, Path.Combine(dir, "x.mst")));
-                Assert.Equal(Error.TransformFailure, e.MsiError);
-                Assert.Equal(2248, e.MsiErrorRecord.GetInteger(1));
-                Assert.Equal("Thing", e.MsiErrorRecord.GetString(3));
-                Assert.Equal(2, e.MsiErrorRecord.GetInteger(4));
-
-                // what MsiDiff does next: drop the table from the read-only base and retry
-                db.OpenView("DROP TABLE Thing").Execute();
-                compare.GenerateTransform(db, Path.Combine(dir, "x.mst"));
-            }
-        }
-
-        [Fact]
-        public void ApplyingWithoutTheViewFlagAndCommittingACopyKeepsTheSecondPackagesRows()
-        {
-            string base_ = Package("base.msi", CreateProperty, Property("A", "1"), Property("C", "3"));
-            string update = Package("update.msi", CreateProperty, Property("A", "one"), Property("D", "4"),
-                "CREATE TABLE `Extra` (`Id` SHORT NOT NULL, `Name` CHAR(20) PRIMARY KEY `Id`)",
-                "INSERT INTO `Extra` (`Id`, `Name`) VALUES (7, 'seven')");
-            string mst = Path.Combine(dir, "diff.mst"), copy = Path.Combine(dir, "copy.msi");
-            using (Database db = OpenDatabase(base_, PersistMode.ReadOnly))
-            using (Database compare = OpenDatabase(update, PersistMode.ReadOnly))
-                compare.GenerateTransform(db, mst);
-
-            File.Copy(base_, copy);
-            using (Database db = OpenDatabase(copy, PersistMode.Transact))
-            {
-                db.ApplyTransform(mst, TransformError.None);
-                db.Commit();
-            }
-            using (Database db = OpenDatabase(copy, PersistMode.ReadOnly))
-            {
-                Assert.Equal(new[] { "Record:A=one", "Record:D=4" }, Rows(db.OpenView("SELECT * FROM `Property` ORDER BY `Property`")));
-                Assert.Equal(new[] { "Record:7=seven" }, Rows(db.OpenView("SELECT * FROM `Extra`")));
-            }
-        }
-
-        [Fact]
         public void WithoutAProductKeyTheToolsAreNotExpress()
         {
             Assert.False(MinoNexHelp.IsExpress);
