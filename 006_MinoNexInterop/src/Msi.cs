@@ -17,12 +17,9 @@ namespace MinoNex.Interop
         /// <summary>Windows Installer error codes (ERROR_* values).</summary>
         public enum Error
         {
-            Success = 0,
             OpenFailed = 110,
             OPEN_FAILED = OpenFailed,
             NoDataChanges = 232,
-            MoreData = 234,
-            NoMoreItems = 259,
             BadQuerySyntax = 1615,
             TransformFailure = 1624,
         }
@@ -46,7 +43,6 @@ namespace MinoNex.Interop
         [Flags]
         public enum TransformError
         {
-            None = 0,
             AddExistingRow = 0x1,
             DelMissingRow = 0x2,
             AddExistingTable = 0x4,
@@ -60,7 +56,6 @@ namespace MinoNex.Interop
         [Flags]
         public enum TransformValidation
         {
-            None = 0,
             Language = 0x1,
             ProductCode = 0x2,
             MajorVersion = 0x8,
