@@ -132,37 +132,27 @@ static char *utf8(const WCHAR *text)
 static UINT copy_out(const char *text, WCHAR *buffer, DWORD *size)
 {
     glong len = 0;
-    gunichar2 *w;
-    UINT rc = ERROR_SUCCESS;
-    if (!size)
-        return buffer ? ERROR_INVALID_PARAMETER : ERROR_SUCCESS;
-    w = g_utf8_to_utf16(text ? text : "", -1, NULL, &len, NULL);
-    if (buffer) {
-        if (*size > 0) {
-            DWORD n = MIN((DWORD)len, *size - 1);
-            memcpy(buffer, w, n * sizeof(WCHAR));
-            buffer[n] = 0;
-        }
-        if ((DWORD)len >= *size)
-            rc = ERROR_MORE_DATA;
+    gunichar2 *w = g_utf8_to_utf16(text ? text : "", -1, NULL, &len, NULL);
+    UINT rc = (DWORD)len >= *size ? ERROR_MORE_DATA : ERROR_SUCCESS;
+    if (*size > 0) {
+        DWORD n = MIN((DWORD)len, *size - 1);
+        memcpy(buffer, w, n * sizeof(WCHAR));
+        buffer[n] = 0;
     }
     *size = len;
     g_free(w);
     return rc;
 }
 
-/* libmsi reports on stderr what its callers learn from the return codes; quiet unless
- * MINONEXMSI_DEBUG is set. */
+/* libmsi reports on stderr what its callers learn from the return codes. */
 static void quiet(const gchar *domain, GLogLevelFlags level, const gchar *message, gpointer data)
 {
 }
 
 __attribute__((constructor)) static void init(void)
 {
-    if (!g_getenv("MINONEXMSI_DEBUG")) {
-        g_log_set_handler("libmsi", G_LOG_LEVEL_MASK | G_LOG_FLAG_FATAL | G_LOG_FLAG_RECURSION, quiet, NULL);
-        g_log_set_handler(NULL, G_LOG_LEVEL_WARNING | G_LOG_LEVEL_CRITICAL | G_LOG_LEVEL_MESSAGE, quiet, NULL);
-    }
+    g_log_set_handler("libmsi", G_LOG_LEVEL_MASK | G_LOG_FLAG_FATAL | G_LOG_FLAG_RECURSION, quiet, NULL);
+    g_log_set_handler(NULL, G_LOG_LEVEL_WARNING | G_LOG_LEVEL_CRITICAL | G_LOG_LEVEL_MESSAGE, quiet, NULL);
 }
 
 /* ---- handles ---- */
@@ -224,30 +214,22 @@ EXPORT MSIHANDLE MsiGetLastErrorRecord(void)
 
 EXPORT UINT MsiOpenDatabaseW(const WCHAR *path, const WCHAR *persist, MSIHANDLE *database)
 {
+    /* ReadOnly, Transact, (Direct), Create; PatchFile is added to the mode. */
     static const guint modes[] = {
-        LIBMSI_DB_FLAGS_READONLY, LIBMSI_DB_FLAGS_TRANSACT, 0,
-        LIBMSI_DB_FLAGS_CREATE | LIBMSI_DB_FLAGS_TRANSACT, LIBMSI_DB_FLAGS_CREATE,
+        LIBMSI_DB_FLAGS_READONLY, LIBMSI_DB_FLAGS_TRANSACT, 0, LIBMSI_DB_FLAGS_CREATE | LIBMSI_DB_FLAGS_TRANSACT,
     };
     uintptr_t mode = (uintptr_t)persist;
-    char *file, *output = NULL;
+    char *file;
     guint flags;
     LibmsiDatabase *db;
     GError *error = NULL;
     StubDb *d;
 
-    if (!path || !database)
+    if ((mode & ~16) >= G_N_ELEMENTS(modes))
         return ERROR_INVALID_PARAMETER;
-    if (mode >= 0x10000) {              /* an output path: transact into it */
-        output = path_utf8(persist);
-        flags = LIBMSI_DB_FLAGS_TRANSACT;
-    } else if ((mode & ~16) < G_N_ELEMENTS(modes)) {
-        flags = modes[mode & ~16] | ((mode & 16) ? LIBMSI_DB_FLAGS_PATCH : 0);
-    } else {
-        return ERROR_INVALID_PARAMETER;
-    }
+    flags = modes[mode & ~16] | ((mode & 16) ? LIBMSI_DB_FLAGS_PATCH : 0);
     file = path_utf8(path);
-    db = libmsi_database_new(file, flags, output, &error);
-    g_free(output);
+    db = libmsi_database_new(file, flags, NULL, &error);
     if (!db) {
         g_clear_error(&error);
         g_free(file);
@@ -275,8 +257,8 @@ EXPORT UINT MsiDatabaseGetPrimaryKeysW(MSIHANDLE database, const WCHAR *table, M
     GError *error = NULL;
     LibmsiRecord *rec;
     char *name;
-    if (!d || !table || !record)
-        return d ? ERROR_INVALID_PARAMETER : ERROR_INVALID_HANDLE;
+    if (!d)
+        return ERROR_INVALID_HANDLE;
     name = utf8(table);
     rec = libmsi_database_get_primary_keys(d->db, name, &error);
     g_free(name);
@@ -295,8 +277,6 @@ EXPORT UINT MsiDatabaseExportW(MSIHANDLE database, const WCHAR *table, const WCH
     gboolean ok;
     if (!d)
         return ERROR_INVALID_HANDLE;
-    if (!table || !folder || !file)
-        return ERROR_INVALID_PARAMETER;
     dir = path_utf8(folder);
     name = path_utf8(file);
     path = g_build_filename(dir, name, NULL);
@@ -321,8 +301,6 @@ EXPORT UINT MsiDatabaseImportW(MSIHANDLE database, const WCHAR *folder, const WC
     gboolean ok;
     if (!d)
         return ERROR_INVALID_HANDLE;
-    if (!folder || !file)
-        return ERROR_INVALID_PARAMETER;
     dir = path_utf8(folder);
     name = path_utf8(file);
     path = g_build_filename(dir, name, NULL);
@@ -354,8 +332,6 @@ EXPORT UINT MsiDatabaseApplyTransformW(MSIHANDLE database, const WCHAR *file, in
     UINT rc;
     if (!d)
         return ERROR_INVALID_HANDLE;
-    if (!file)
-        return ERROR_INVALID_PARAMETER;
     path = path_utf8(file);
     rc = stub_apply_transform(d, path, errors);
     g_free(path);
@@ -374,8 +350,6 @@ EXPORT UINT MsiDatabaseOpenViewW(MSIHANDLE database, const WCHAR *query, MSIHAND
     char *sql;
     if (!d)
         return ERROR_INVALID_HANDLE;
-    if (!query || !view)
-        return ERROR_INVALID_PARAMETER;
     sql = utf8(query);
     /* _TransformView lives in the companion database of a view transform. */
     db = strstr(sql, "_TransformView") ? d->tv : d->db;
@@ -414,15 +388,6 @@ EXPORT UINT MsiViewFetch(MSIHANDLE view, MSIHANDLE *record)
     if (!rec)
         return error ? stub_error(error) : ERROR_NO_MORE_ITEMS;
     *record = record_handle(rec);
-    return ERROR_SUCCESS;
-}
-
-EXPORT UINT MsiViewClose(MSIHANDLE view)
-{
-    StubView *v = handle_get(view, H_VIEW);
-    if (!v)
-        return ERROR_INVALID_HANDLE;
-    libmsi_query_close(v->query, NULL);
     return ERROR_SUCCESS;
 }
 
@@ -573,8 +538,6 @@ EXPORT UINT MsiRecordReadStream(MSIHANDLE record, UINT field, char *buffer, DWOR
     gsize read = 0;
     if (!r)
         return ERROR_INVALID_HANDLE;
-    if (!size)
-        return ERROR_INVALID_PARAMETER;
     if (!r->stream || r->stream_field != field) {
         g_clear_object(&r->stream);
         r->stream = libmsi_record_get_stream(r->rec, field);
@@ -583,12 +546,6 @@ EXPORT UINT MsiRecordReadStream(MSIHANDLE record, UINT field, char *buffer, DWOR
             return ERROR_INVALID_DATATYPE;
         if (G_IS_SEEKABLE(r->stream))
             g_seekable_seek(G_SEEKABLE(r->stream), 0, G_SEEK_SET, NULL, NULL);
-    }
-    if (!buffer) {
-        gssize total = stream_size(r->stream);
-        *size = total < 0 ? 0 : (DWORD)total;
-        g_clear_object(&r->stream);
-        return ERROR_SUCCESS;
     }
     if (!g_input_stream_read_all(r->stream, buffer, *size, &read, NULL, NULL))
         return ERROR_FUNCTION_FAILED;
@@ -608,8 +565,6 @@ EXPORT UINT MsiGetSummaryInformationW(MSIHANDLE database, const WCHAR *path, UIN
 
     if (database && !d)
         return ERROR_INVALID_HANDLE;
-    if (!summary || (!d && !path))
-        return ERROR_INVALID_PARAMETER;
     if (d) {
         db = d->db;
     } else {
@@ -646,8 +601,7 @@ EXPORT UINT MsiSummaryInfoGetPropertyW(MSIHANDLE summary, UINT property, UINT *t
     switch (libmsi_summary_info_get_property_type(s->si, property, &error)) {
     case LIBMSI_PROPERTY_TYPE_INT:
         vt = property == LIBMSI_PROPERTY_CODEPAGE ? VT_I2 : VT_I4;
-        if (value)
-            *value = libmsi_summary_info_get_int(s->si, property, NULL);
+        *value = libmsi_summary_info_get_int(s->si, property, NULL);
         break;
     case LIBMSI_PROPERTY_TYPE_STRING:
         vt = VT_LPSTR;
@@ -655,15 +609,13 @@ EXPORT UINT MsiSummaryInfoGetPropertyW(MSIHANDLE summary, UINT property, UINT *t
         break;
     case LIBMSI_PROPERTY_TYPE_FILETIME:
         vt = VT_FILETIME;
-        if (filetime)
-            *filetime = libmsi_summary_info_get_filetime(s->si, property, NULL);
+        *filetime = libmsi_summary_info_get_filetime(s->si, property, NULL);
         break;
     default:
         break;
     }
     g_clear_error(&error);
-    if (type)
-        *type = vt;
+    *type = vt;
     return rc;
 }
 
@@ -676,7 +628,7 @@ EXPORT UINT MsiEnumProductsW(DWORD index, WCHAR *product)
 
 EXPORT UINT MsiGetProductInfoW(const WCHAR *product, const WCHAR *property, WCHAR *buffer, DWORD *size)
 {
-    return product && property ? ERROR_UNKNOWN_PRODUCT : ERROR_INVALID_PARAMETER;
+    return ERROR_UNKNOWN_PRODUCT;
 }
 
 /* ---- install sessions: the package's properties ---- */
@@ -684,7 +636,7 @@ EXPORT UINT MsiGetProductInfoW(const WCHAR *product, const WCHAR *property, WCHA
 EXPORT UINT MsiOpenPackageW(const WCHAR *path, MSIHANDLE *install)
 {
     char *file = path_utf8(path);
-    LibmsiDatabase *db = file ? libmsi_database_new(file, LIBMSI_DB_FLAGS_READONLY, NULL, NULL) : NULL;
+    LibmsiDatabase *db = libmsi_database_new(file, LIBMSI_DB_FLAGS_READONLY, NULL, NULL);
     LibmsiQuery *query;
     LibmsiRecord *rec;
     StubSession *s;
@@ -714,7 +666,7 @@ EXPORT UINT MsiGetPropertyW(MSIHANDLE install, const WCHAR *name, WCHAR *buffer,
     if (!s)
         return ERROR_INVALID_HANDLE;
     key = utf8(name);
-    rc = copy_out(key ? g_hash_table_lookup(s->props, key) : NULL, buffer, size);
+    rc = copy_out(g_hash_table_lookup(s->props, key), buffer, size);
     g_free(key);
     return rc;
 }
@@ -724,14 +676,6 @@ EXPORT UINT MsiSetPropertyW(MSIHANDLE install, const WCHAR *name, const WCHAR *v
     StubSession *s = handle_get(install, H_SESSION);
     if (!s)
         return ERROR_INVALID_HANDLE;
-    if (!name)
-        return ERROR_INVALID_PARAMETER;
-    if (value && *value)
-        g_hash_table_insert(s->props, utf8(name), utf8(value));
-    else {
-        char *key = utf8(name);
-        g_hash_table_remove(s->props, key);
-        g_free(key);
-    }
+    g_hash_table_insert(s->props, utf8(name), utf8(value));
     return ERROR_SUCCESS;
 }

@@ -407,7 +407,7 @@ UINT stub_generate_transform(LibmsiDatabase *db, LibmsiDatabase *ref, const char
     UINT rc = diff_databases(db, ref, rows);
     if (!rc && rows->len == 0)
         rc = ERROR_NO_DATA;
-    if (!rc && file)
+    if (!rc)
         rc = write_transform(file, rows, db, ref);
     g_ptr_array_free(rows, TRUE);
     return rc;
@@ -597,9 +597,10 @@ static UINT insert_row(LibmsiDatabase *db, GPtrArray *rows, guint at, const Colu
     return rc;
 }
 
-/* Applies the rows to the database itself, as msi.dll does without the view flag. Errors the
- * flags name are suppressed. */
-static UINT apply_rows(LibmsiDatabase *db, GPtrArray *rows, int flags)
+/* Applies the rows to the database itself, as msi.dll does without the view flag. The callers
+ * suppress every error condition (existing or missing rows and tables), so a row that does not
+ * fit is skipped. */
+static UINT apply_rows(LibmsiDatabase *db, GPtrArray *rows)
 {
     GHashTable *inserted = g_hash_table_new_full(g_str_hash, g_str_equal, g_free, NULL);
     UINT rc = ERROR_SUCCESS;
@@ -613,29 +614,21 @@ static UINT apply_rows(LibmsiDatabase *db, GPtrArray *rows, int flags)
         if (!strcmp(r->column, "CREATE")) {
             if (!exists)
                 rc = create_table(db, rows, i);
-            else if (!(flags & TRANSFORM_ADDEXISTINGTABLE))
-                rc = ERROR_INSTALL_TRANSFORM_FAILURE;
             continue;
         }
         if (!strcmp(r->column, "DROP")) {
-            sql = g_strdup_printf("DROP TABLE `%s`", r->table);
-            if (exists)
+            if (exists) {
+                sql = g_strdup_printf("DROP TABLE `%s`", r->table);
                 rc = stub_exec(db, sql, NULL);
-            else if (!(flags & TRANSFORM_DELMISSINGTABLE))
-                rc = ERROR_INSTALL_TRANSFORM_FAILURE;
-            g_free(sql);
+                g_free(sql);
+            }
             continue;
         }
-        if (!r->row)
-            continue;       /* a column definition, read by create_table */
-        if (!exists) {
-            rc = ERROR_INSTALL_TRANSFORM_FAILURE;
-            continue;
-        }
+        if (!r->row || !exists)
+            continue;       /* a column definition (read by create_table), or a row of no table */
         get_columns(db, r->table, &c);
         if (!strcmp(r->column, "INSERT")) {
-            if (insert_row(db, rows, i, &c) && !(flags & TRANSFORM_ADDEXISTINGROW))
-                rc = ERROR_INSTALL_TRANSFORM_FAILURE;
+            insert_row(db, rows, i, &c);
             g_hash_table_add(inserted, g_strconcat(r->table, "\n", r->row, NULL));
         } else {
             char *id = g_strconcat(r->table, "\n", r->row, NULL);
@@ -646,8 +639,7 @@ static UINT apply_rows(LibmsiDatabase *db, GPtrArray *rows, int flags)
                 g_string_printf(update, "UPDATE `%s` SET `%s`=?", r->table, r->column);
                 set_value(rec, 1, c.types[column], r->data, r->stream);
                 key_condition(update, rec, 2, &c, r->row);
-                if (stub_exec(db, update->str, rec) && !(flags & TRANSFORM_UPDATEMISSINGROW))
-                    rc = ERROR_INSTALL_TRANSFORM_FAILURE;
+                stub_exec(db, update->str, rec);
                 g_string_free(update, TRUE);
                 g_object_unref(rec);
             } else if (!strcmp(r->column, "DELETE")) {
@@ -655,8 +647,7 @@ static UINT apply_rows(LibmsiDatabase *db, GPtrArray *rows, int flags)
                 GString *delete = g_string_new(NULL);
                 g_string_printf(delete, "DELETE FROM `%s`", r->table);
                 key_condition(delete, rec, 1, &c, r->row);
-                if (stub_exec(db, delete->str, rec) && !(flags & TRANSFORM_DELMISSINGROW))
-                    rc = ERROR_INSTALL_TRANSFORM_FAILURE;
+                stub_exec(db, delete->str, rec);
                 g_string_free(delete, TRUE);
                 g_object_unref(rec);
             }
@@ -674,7 +665,7 @@ UINT stub_apply_transform(StubDb *d, const char *file, int flags)
     GError *error = NULL;
     UINT rc;
     if (rows) {
-        rc = (flags & TRANSFORM_VIEWTRANSFORM) ? view_rows(d, rows) : apply_rows(d->db, rows, flags);
+        rc = (flags & TRANSFORM_VIEWTRANSFORM) ? view_rows(d, rows) : apply_rows(d->db, rows);
         g_ptr_array_free(rows, TRUE);
         return rc;
     }
