@@ -1,7 +1,7 @@
 /*
  * Stand-in for the structured storage part of ole32.dll (compound files), as MinoNex.Interop's
  * Stg.cs calls it: StgOpenStorageEx and StgCreateStorageEx, and the IStorage and IEnumSTATSTG
- * objects they hand out (OpenStorage, EnumElements, Next, CopyTo, Commit, Stat). The compound
+ * objects they hand out (OpenStorage, EnumElements, Next, CopyTo, Stat). The compound
  * files are read and written by Debian's libgsf.
  *
  * Mono calls these objects through their vtables in the order Stg.cs declares the methods. The
@@ -28,22 +28,15 @@ typedef struct { uint32_t d1; uint16_t d2, d3; uint8_t d4[8]; } GUID;
 
 #define S_OK                    0
 #define S_FALSE                 1
-#define E_NOTIMPL               ((HRESULT)0x80004001)
 #define E_NOINTERFACE           ((HRESULT)0x80004002)
-#define E_POINTER               ((HRESULT)0x80004003)
-#define E_INVALIDARG            ((HRESULT)0x80070057)
 #define STG_E_INVALIDFUNCTION   ((HRESULT)0x80030001)
 #define STG_E_FILENOTFOUND      ((HRESULT)0x80030002)
 #define STG_E_ACCESSDENIED      ((HRESULT)0x80030005)
-#define STG_E_INVALIDPARAMETER  ((HRESULT)0x80030057)
 #define STG_E_FILEALREADYEXISTS ((HRESULT)0x80030050)
-#define STG_E_INVALIDNAME       ((HRESULT)0x800300FC)
 #define STG_E_CANTSAVE          ((HRESULT)0x80030103)
 
-#define STGM_CREATE             0x00001000
 #define STGTY_STORAGE           1
 #define STGTY_STREAM            2
-#define STATFLAG_NONAME         1
 
 typedef struct { uint32_t low, high; } FILETIME;
 
@@ -112,8 +105,7 @@ static char *to_utf8(const gunichar2 *utf16)
 
 static int set_result(int32_t *result, HRESULT hr)
 {
-    if (result != NULL)
-        *result = hr;
+    *result = hr;
     return hr;
 }
 
@@ -121,8 +113,6 @@ static int set_result(int32_t *result, HRESULT hr)
 
 static HRESULT storage_query_interface(Storage *self, const GUID *iid, void **out)
 {
-    if (out == NULL)
-        return E_POINTER;
     if (guid_equal(iid, &IID_IUnknown) || guid_equal(iid, &IID_IStorage)) {
         self->refs++;
         *out = self;
@@ -156,7 +146,7 @@ static uint32_t storage_release(Storage *self)
 
 /* IStorage */
 
-static HRESULT storage_not_implemented(void)
+static HRESULT not_implemented(void)
 {
     return STG_E_INVALIDFUNCTION;
 }
@@ -164,19 +154,11 @@ static HRESULT storage_not_implemented(void)
 static HRESULT storage_open_storage(Storage *self, const gunichar2 *name, void *priority, uint32_t mode,
                                     void *exclude, int32_t reserved, Storage **storage, int32_t *result)
 {
-    char *element;
+    char *element = to_utf8(name);
     GsfInput *child;
     (void)priority; (void)mode; (void)exclude; (void)reserved;
 
-    if (storage == NULL)
-        return set_result(result, STG_E_INVALIDPARAMETER);
     *storage = NULL;
-    if (self->in == NULL)
-        return set_result(result, STG_E_ACCESSDENIED);
-
-    element = to_utf8(name);
-    if (element == NULL)
-        return set_result(result, STG_E_INVALIDNAME);
     child = gsf_infile_child_by_name(self->in, element);
     if (child == NULL || !GSF_IS_INFILE(child) || gsf_infile_num_children(GSF_INFILE(child)) < 0) {
         if (child != NULL)
@@ -231,33 +213,15 @@ static HRESULT storage_copy_to(Storage *self, int32_t exclude_count, void *exclu
 {
     (void)exclude_count; (void)exclude_iids; (void)exclude_names;
 
-    if (destination == NULL || destination->vtbl != storage_vtbl)
-        return set_result(result, STG_E_INVALIDPARAMETER);
-    if (self->in == NULL || destination->out == NULL)
-        return set_result(result, STG_E_ACCESSDENIED);
     return set_result(result, copy_storage(self->in, destination->out) ? S_OK : STG_E_CANTSAVE);
-}
-
-/* Written storages reach their file on the last release; read storages have nothing to commit. */
-static HRESULT storage_commit(Storage *self, uint32_t flags, int32_t *result)
-{
-    (void)self; (void)flags;
-    return set_result(result, S_OK);
 }
 
 static HRESULT storage_enum_elements(Storage *self, uint32_t reserved1, void *reserved2, uint32_t reserved3,
                                      EnumStat **elements, int32_t *result)
 {
-    EnumStat *e;
+    EnumStat *e = g_new0(EnumStat, 1);
     (void)reserved1; (void)reserved2; (void)reserved3;
 
-    if (elements == NULL)
-        return set_result(result, STG_E_INVALIDPARAMETER);
-    *elements = NULL;
-    if (self->in == NULL)
-        return set_result(result, STG_E_ACCESSDENIED);
-
-    e = g_new0(EnumStat, 1);
     e->vtbl = enum_vtbl;
     e->refs = 1;
     e->storage = self;
@@ -266,24 +230,18 @@ static HRESULT storage_enum_elements(Storage *self, uint32_t reserved1, void *re
     return set_result(result, S_OK);
 }
 
-static void fill_stat(STATSTG *stat, const char *name, int type, int64_t size, GsfInput *input, uint32_t flags)
+static void fill_stat(STATSTG *stat, const char *name, int type, int64_t size)
 {
-    guint8 clsid[16];
-
     memset(stat, 0, sizeof(*stat));
-    stat->pwcsName = (flags & STATFLAG_NONAME) ? NULL : to_utf16(name);
+    stat->pwcsName = to_utf16(name);
     stat->type = type;
     stat->cbSize = size;
-    if (type == STGTY_STORAGE && input != NULL && GSF_IS_INFILE_MSOLE(input) &&
-        gsf_infile_msole_get_class_id(GSF_INFILE_MSOLE(input), clsid))
-        memcpy(&stat->clsid, clsid, sizeof(clsid));
 }
 
 static HRESULT storage_stat(Storage *self, STATSTG *stat, uint32_t flags, int32_t *result)
 {
-    if (stat == NULL)
-        return set_result(result, STG_E_INVALIDPARAMETER);
-    fill_stat(stat, self->name, STGTY_STORAGE, 0, self->in != NULL ? GSF_INPUT(self->in) : NULL, flags);
+    (void)flags;
+    fill_stat(stat, self->name, STGTY_STORAGE, 0);
     return set_result(result, S_OK);
 }
 
@@ -291,8 +249,6 @@ static HRESULT storage_stat(Storage *self, STATSTG *stat, uint32_t flags, int32_
 
 static HRESULT enum_query_interface(EnumStat *self, const GUID *iid, void **out)
 {
-    if (out == NULL)
-        return E_POINTER;
     if (guid_equal(iid, &IID_IUnknown) || guid_equal(iid, &IID_IEnumSTATSTG)) {
         self->refs++;
         *out = self;
@@ -324,8 +280,6 @@ static HRESULT enum_next(EnumStat *self, uint32_t count, STATSTG *elements, uint
     int total = gsf_infile_num_children(in);
     uint32_t n = 0;
 
-    if (elements == NULL)
-        return STG_E_INVALIDPARAMETER;
     while (n < count && self->next < total) {
         GsfInput *child = gsf_infile_child_by_index(in, self->next);
         const char *name = gsf_infile_name_by_index(in, self->next);
@@ -333,47 +287,14 @@ static HRESULT enum_next(EnumStat *self, uint32_t count, STATSTG *elements, uint
         if (child == NULL)
             continue;
         if (GSF_IS_INFILE(child) && gsf_infile_num_children(GSF_INFILE(child)) >= 0)
-            fill_stat(&elements[n], name, STGTY_STORAGE, 0, child, 0);
+            fill_stat(&elements[n], name, STGTY_STORAGE, 0);
         else
-            fill_stat(&elements[n], name, STGTY_STREAM, gsf_input_size(child), child, 0);
+            fill_stat(&elements[n], name, STGTY_STREAM, gsf_input_size(child));
         g_object_unref(child);
         n++;
     }
-    if (fetched != NULL)
-        *fetched = n;
+    *fetched = n;
     return n == count ? S_OK : S_FALSE;
-}
-
-static HRESULT enum_skip(EnumStat *self, uint32_t count)
-{
-    int total = gsf_infile_num_children(self->storage->in);
-    self->next += (int)count;
-    if (self->next > total) {
-        self->next = total;
-        return S_FALSE;
-    }
-    return S_OK;
-}
-
-static HRESULT enum_reset(EnumStat *self)
-{
-    self->next = 0;
-    return S_OK;
-}
-
-static HRESULT enum_clone(EnumStat *self, EnumStat **clone)
-{
-    EnumStat *e;
-    if (clone == NULL)
-        return STG_E_INVALIDPARAMETER;
-    e = g_new0(EnumStat, 1);
-    e->vtbl = enum_vtbl;
-    e->refs = 1;
-    e->storage = self->storage;
-    e->storage->refs++;
-    e->next = self->next;
-    *clone = e;
-    return S_OK;
 }
 
 static void init_vtables(void)
@@ -382,24 +303,22 @@ static void init_vtables(void)
     if (storage_vtbl[0] != NULL)
         return;
     gsf_init();
-    /* QueryInterface, AddRef, Release, then IStorage in declared order. */
+    /* QueryInterface, AddRef, Release, then IStorage and IEnumSTATSTG in declared order. */
     for (i = 3; i < 21; i++)
-        storage_vtbl[i] = (void *)storage_not_implemented;
+        storage_vtbl[i] = (void *)not_implemented;
     storage_vtbl[1] = (void *)storage_add_ref;
     storage_vtbl[2] = (void *)storage_release;
     storage_vtbl[6] = (void *)storage_open_storage;
     storage_vtbl[7] = (void *)storage_copy_to;
-    storage_vtbl[9] = (void *)storage_commit;
     storage_vtbl[11] = (void *)storage_enum_elements;
     storage_vtbl[17] = (void *)storage_stat;
     storage_vtbl[0] = (void *)storage_query_interface;
 
+    for (i = 4; i < 7; i++)
+        enum_vtbl[i] = (void *)not_implemented;
     enum_vtbl[1] = (void *)enum_add_ref;
     enum_vtbl[2] = (void *)enum_release;
     enum_vtbl[3] = (void *)enum_next;
-    enum_vtbl[4] = (void *)enum_skip;
-    enum_vtbl[5] = (void *)enum_reset;
-    enum_vtbl[6] = (void *)enum_clone;
     enum_vtbl[0] = (void *)enum_query_interface;
 }
 
@@ -413,15 +332,11 @@ uint32_t StgOpenStorageEx(const gunichar2 *fileName, uint32_t mode, uint32_t for
     (void)mode; (void)format; (void)attributes; (void)options; (void)reserved;
 
     init_vtables();
-    if (opened == NULL)
-        return (uint32_t)STG_E_INVALIDPARAMETER;
     *opened = NULL;
-    if (iid == NULL || !(guid_equal(iid, &IID_IStorage) || guid_equal(iid, &IID_IUnknown)))
+    if (!guid_equal(iid, &IID_IStorage))
         return (uint32_t)E_NOINTERFACE;
 
     path = to_utf8(fileName);
-    if (path == NULL)
-        return (uint32_t)STG_E_INVALIDNAME;
     input = gsf_input_stdio_new(path, NULL);
     if (input == NULL) {
         g_free(path);
@@ -438,28 +353,18 @@ uint32_t StgOpenStorageEx(const gunichar2 *fileName, uint32_t mode, uint32_t for
     return S_OK;
 }
 
-/* Creates a compound file for writing; STGM_CREATE replaces an existing file. */
+/* Creates a compound file for writing; an existing file is replaced (Stg.cs creates with STGM_CREATE). */
 uint32_t StgCreateStorageEx(const gunichar2 *fileName, uint32_t mode, uint32_t format, int32_t attributes,
                             void *options, void *securityDescriptor, const GUID *iid, void **opened)
 {
     char *path;
     GsfOutput *output;
-    (void)format; (void)attributes; (void)options; (void)securityDescriptor;
+    (void)mode; (void)format; (void)attributes; (void)options; (void)securityDescriptor;
 
     init_vtables();
-    if (opened == NULL)
-        return (uint32_t)STG_E_INVALIDPARAMETER;
     *opened = NULL;
-    if (iid == NULL || !(guid_equal(iid, &IID_IStorage) || guid_equal(iid, &IID_IUnknown)))
-        return (uint32_t)E_NOINTERFACE;
 
     path = to_utf8(fileName);
-    if (path == NULL)
-        return (uint32_t)STG_E_INVALIDNAME;
-    if (!(mode & STGM_CREATE) && g_file_test(path, G_FILE_TEST_EXISTS)) {
-        g_free(path);
-        return (uint32_t)STG_E_FILEALREADYEXISTS;
-    }
     output = gsf_output_stdio_new(path, NULL);
     if (output == NULL) {
         g_free(path);
