@@ -40,21 +40,12 @@ namespace MinoNex.UI.Controls
         public string DescriptionResource { get; set; }
     }
 
-    /// <summary>Thrown by <see cref="CommandLine.Parse"/> for an unknown switch or a missing or bad value.</summary>
-    [Serializable]
+    /// <summary>Thrown by <see cref="CommandLine.Parse"/> for an unknown switch or a missing value.</summary>
     public class CommandLineParseException : Exception
     {
         /// <summary>Initializes a new instance of the <see cref="CommandLineParseException"/> class.</summary>
-        public CommandLineParseException() { }
-
-        /// <summary>Initializes a new instance of the <see cref="CommandLineParseException"/> class.</summary>
         /// <param name="message">The message that describes the error.</param>
         public CommandLineParseException(string message) : base(message) { }
-
-        /// <summary>Initializes a new instance of the <see cref="CommandLineParseException"/> class.</summary>
-        /// <param name="message">The message that describes the error.</param>
-        /// <param name="inner">The exception that caused this one.</param>
-        public CommandLineParseException(string message, Exception inner) : base(message, inner) { }
     }
 
     /// <summary>
@@ -72,7 +63,7 @@ namespace MinoNex.UI.Controls
 
         /// <summary>Parses the arguments as returned by <see cref="Environment.GetCommandLineArgs"/></summary>
         /// <param name="args">The program path followed by the arguments; the first element is skipped.</param>
-        /// <exception cref="CommandLineParseException">An unknown switch or a missing or bad value.</exception>
+        /// <exception cref="CommandLineParseException">An unknown switch or a missing value.</exception>
         public void Parse(string[] args)
         {
             Arguments_.Clear();
@@ -100,32 +91,20 @@ namespace MinoNex.UI.Controls
 
                 PropertyInfo property;
                 CommandLineParameterAttribute parameter;
-                string value = null;
+                string value;
 
-                if (FindParameter(name, out property, out parameter))
-                {
-                    bool colonAllowed = parameter.Position == ParameterPosition.ColonSeparated || parameter.Position == ParameterPosition.NextOrColon || parameter.Position == ParameterPosition.Anywhere;
-                    bool nextAllowed = parameter.Position == ParameterPosition.NextArgument || parameter.Position == ParameterPosition.NextOrColon || parameter.Position == ParameterPosition.Anywhere;
-
-                    if (colon != -1)
-                    {
-                        if (!colonAllowed)
-                            throw new CommandLineParseException(string.Format(CultureInfo.CurrentCulture, "The switch {0} does not take a value after a colon.", arg));
-                        value = body.Substring(colon + 1);
-                    }
-                    else if (parameter.Kind != ParameterKind.Boolean)
-                    {
-                        if (!nextAllowed || i + 1 >= args.Length)
-                            throw new CommandLineParseException(string.Format(CultureInfo.CurrentCulture, "The switch {0} needs a value.", arg));
-                        value = args[++i];
-                    }
-                }
-                else if (!FindConcatenated(body, out property, out parameter, out value))
-                {
+                if (!FindParameter(name, out property, out parameter))
                     throw new CommandLineParseException(string.Format(CultureInfo.CurrentCulture, "Unknown switch {0}.", arg));
-                }
 
-                SetValue(property, parameter, arg, value);
+                // The switches of the callers are strings given after a colon or as the next argument.
+                if (colon != -1)
+                    value = body.Substring(colon + 1);
+                else if (i + 1 < args.Length)
+                    value = args[++i];
+                else
+                    throw new CommandLineParseException(string.Format(CultureInfo.CurrentCulture, "The switch {0} needs a value.", arg));
+
+                property.SetValue(this, value, null);
             }
         }
 
@@ -219,61 +198,6 @@ namespace MinoNex.UI.Controls
             property = null;
             parameter = null;
             return false;
-        }
-
-        /// <summary>Finds a Concatenated switch whose name or alias starts body; the rest is its value</summary>
-        private bool FindConcatenated(string body, out PropertyInfo property, out CommandLineParameterAttribute parameter, out string value)
-        {
-            foreach (PropertyInfo candidate in GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
-            {
-                CommandLineParameterAttribute attribute = (CommandLineParameterAttribute)Attribute.GetCustomAttribute(candidate, typeof(CommandLineParameterAttribute));
-                if (attribute == null || attribute.Position != ParameterPosition.Concatenated)
-                    continue;
-
-                foreach (string name in new string[] { candidate.Name, attribute.Alias })
-                {
-                    if (!string.IsNullOrEmpty(name) && body.StartsWith(name, StringComparison.OrdinalIgnoreCase))
-                    {
-                        property = candidate;
-                        parameter = attribute;
-                        value = body.Substring(name.Length);
-                        return true;
-                    }
-                }
-            }
-
-            property = null;
-            parameter = null;
-            value = null;
-            return false;
-        }
-
-        /// <summary>Converts value to the switch's kind and stores it in the property</summary>
-        private void SetValue(PropertyInfo property, CommandLineParameterAttribute parameter, string arg, string value)
-        {
-            object converted;
-
-            try
-            {
-                switch (parameter.Kind)
-                {
-                    case ParameterKind.Integer:
-                        converted = int.Parse(value, CultureInfo.InvariantCulture);
-                        break;
-                    case ParameterKind.Boolean:
-                        converted = string.IsNullOrEmpty(value) || value == "+" || bool.Parse(value);
-                        break;
-                    default:
-                        converted = value;
-                        break;
-                }
-            }
-            catch (FormatException ex)
-            {
-                throw new CommandLineParseException(string.Format(CultureInfo.CurrentCulture, "The value of {0} is not valid: {1}", arg, value), ex);
-            }
-
-            property.SetValue(this, converted, null);
         }
 
         /// <summary>Reads the description of a switch from the string resources of the declaring assembly</summary>
