@@ -25,13 +25,15 @@ namespace Setup_ModernUI
         public static extern int MessageBox(IntPtr hWnd, string text, string caption, int flags);
 
         /// <summary>
-        /// The display scale in percent: 96 dpi is 100.
+        /// The display scale in percent: 96 dpi is 100. A new bitmap takes the display's
+        /// resolution; unlike a Graphics of the screen, it opens no second X connection under
+        /// Mono, which a freshly started Xvfb may drop while it resets after GDI+'s first one.
         /// </summary>
         public static int GetScalingFactor()
         {
-            using (Graphics graphics = Graphics.FromHwnd(IntPtr.Zero))
+            using (Bitmap bitmap = new Bitmap(1, 1))
             {
-                return (int)Math.Round(graphics.DpiX * 100 / 96);
+                return (int)Math.Round(bitmap.HorizontalResolution * 100 / 96);
             }
         }
 
