@@ -330,8 +330,6 @@ namespace Toolset.Tests
                     case "LogInfo":
                         Log.Add((string)args[0]);
                         return null;
-                    case "get_ExitStatus":
-                        return 0;
                     case "SubstitutePropertyValues":
                         return Substitute((string)args[0]);
                     case "ResolveString":
