@@ -405,12 +405,6 @@ EXPORT UINT MsiViewGetColumnInfo(MSIHANDLE view, int info, MSIHANDLE *record)
     return ERROR_SUCCESS;
 }
 
-/* libmsi has no way to modify a fetched row in place. */
-EXPORT UINT MsiViewModify(MSIHANDLE view, int mode, MSIHANDLE record)
-{
-    return handle_get(view, H_VIEW) ? ERROR_CALL_NOT_IMPLEMENTED : ERROR_INVALID_HANDLE;
-}
-
 /* ---- records ---- */
 
 EXPORT MSIHANDLE MsiCreateRecord(UINT count)
