@@ -401,7 +401,7 @@ namespace MinoNex.Interop
                 Handle = handle;
             }
 
-            /// <summary>Executes with the parameters in a record: int, string or null each.</summary>
+            /// <summary>Executes with the parameters (the callers pass strings) in a record.</summary>
             public View Execute(params object[] Parameters)
             {
                 LastParameters = Parameters;
@@ -411,12 +411,7 @@ namespace MinoNex.Interop
                 using (Record record = new Record(Parameters.Length))
                 {
                     for (int i = 0; i < Parameters.Length; i++)
-                    {
-                        if (Parameters[i] is int)
-                            record.SetInteger(i + 1, (int)Parameters[i]);
-                        else if (Parameters[i] != null)
-                            record.SetString(i + 1, Parameters[i].ToString());
-                    }
+                        record.SetString(i + 1, Parameters[i].ToString());
                     return Execute(record);
                 }
             }
@@ -605,7 +600,7 @@ namespace MinoNex.Interop
         #region SummaryInformation
         public class SummaryInformation : IDisposable
         {
-            private const int VT_I2 = 2, VT_I4 = 3, VT_LPSTR = 30, VT_FILETIME = 64;
+            private const int VT_I2 = 2, VT_I4 = 3, VT_LPSTR = 30;
             private int Handle;
 
             internal SummaryInformation(int handle)
@@ -621,7 +616,7 @@ namespace MinoNex.Interop
                 return new SummaryInformation(handle);
             }
 
-            /// <summary>An int, a string, a DateTime, or null when the property is not set.</summary>
+            /// <summary>An int, a string, or null when the property is not set.</summary>
             public object GetProperty(SummaryInfoProperty property)
             {
                 int dataType, intValue, size = 0;
@@ -641,8 +636,6 @@ namespace MinoNex.Interop
                         return intValue;
                     case VT_LPSTR:
                         return text.ToString();
-                    case VT_FILETIME:
-                        return DateTime.FromFileTime(fileTime);
                     default:
                         return null;
                 }

@@ -586,7 +586,7 @@ EXPORT UINT MsiGetSummaryInformationW(MSIHANDLE database, const WCHAR *path, UIN
 EXPORT UINT MsiSummaryInfoGetPropertyW(MSIHANDLE summary, UINT property, UINT *type, int *value,
                                        guint64 *filetime, WCHAR *buffer, DWORD *size)
 {
-    enum { VT_EMPTY = 0, VT_I2 = 2, VT_I4 = 3, VT_LPSTR = 30, VT_FILETIME = 64 };
+    enum { VT_EMPTY = 0, VT_I2 = 2, VT_I4 = 3, VT_LPSTR = 30 };
     StubSi *s = handle_get(summary, H_SI);
     GError *error = NULL;
     UINT vt = VT_EMPTY, rc = ERROR_SUCCESS;
@@ -600,10 +600,6 @@ EXPORT UINT MsiSummaryInfoGetPropertyW(MSIHANDLE summary, UINT property, UINT *t
     case LIBMSI_PROPERTY_TYPE_STRING:
         vt = VT_LPSTR;
         rc = copy_out(libmsi_summary_info_get_string(s->si, property, NULL), buffer, size);
-        break;
-    case LIBMSI_PROPERTY_TYPE_FILETIME:
-        vt = VT_FILETIME;
-        *filetime = libmsi_summary_info_get_filetime(s->si, property, NULL);
         break;
     default:
         break;
