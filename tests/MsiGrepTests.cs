@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using MinoNex.Interop;
 using Xunit;
 
 namespace Toolset.Tests
@@ -55,6 +54,7 @@ namespace Toolset.Tests
                 string[] lines = output.ToString().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
                 Assert.Contains("hit.msi: Property [ProductName] Value: Needle Product", Assert.Single(lines, l => l.Contains(".msi: ")));
             }
+            Directory.Delete(dir, true);
         }
 
         [Fact]
