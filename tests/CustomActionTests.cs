@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -12,10 +11,7 @@ namespace Toolset.Tests
         public void HostCallsSampleThatCaptionsItsBoxWithTheSessionProductName()
         {
             string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
-            File.WriteAllText(Path.Combine(dir, "Property.idt"), "Property\tValue\ns72\tl0\nProperty\tProperty\nProductName\tDemo Product\n");
-            Process msibuild = Process.Start(new ProcessStartInfo("msibuild", "demo.msi -i Property.idt") { WorkingDirectory = dir, UseShellExecute = false });
-            msibuild.WaitForExit();
-            Assert.Equal(0, msibuild.ExitCode);
+            MsiBuild.Run(Path.Combine(dir, "demo.msi"), new[] { MsiBuild.CreateProperty, MsiBuild.Property("ProductName", "Demo Product") });
             string description = Path.Combine(dir, "note.xml");
             File.WriteAllText(description, "<EntryPoint Assembly='SampleCoreClassLibrary' Type='SampleCoreClassLibrary.MsiWrapper' Method='Note'/>");
 

@@ -8,6 +8,7 @@ using System.Xml.Linq;
 using MsiDiff;
 using Xunit;
 using static MinoNex.Interop.Msi;
+using static Toolset.Tests.MsiBuild;
 
 namespace Toolset.Tests
 {
@@ -19,7 +20,6 @@ namespace Toolset.Tests
     {
         const string ProductCode = "{AAAAAAAA-1111-2222-3333-444444444444}";
         const string UpgradeCode = "{BBBBBBBB-1111-2222-3333-444444444444}";
-        const string CreateProperty = "CREATE TABLE `Property` (`Property` CHAR(72) NOT NULL, `Value` LONGCHAR NOT NULL LOCALIZABLE PRIMARY KEY `Property`)";
         const string CreateDirectory = "CREATE TABLE `Directory` (`Directory` CHAR(72) NOT NULL, `Directory_Parent` CHAR(72), `DefaultDir` CHAR(255) NOT NULL LOCALIZABLE PRIMARY KEY `Directory`)";
         const string CreateRegistry = "CREATE TABLE `Registry` (`Registry` CHAR(72) NOT NULL, `Root` SHORT NOT NULL, `Key` CHAR(255) NOT NULL LOCALIZABLE, `Name` CHAR(255) LOCALIZABLE, `Value` LONGCHAR LOCALIZABLE, `Component_` CHAR(72) NOT NULL PRIMARY KEY `Registry`)";
 
@@ -43,7 +43,7 @@ namespace Toolset.Tests
         {
             var queries = new List<string> { CreateProperty, CreateDirectory };
             foreach (var property in new[] { "ProductCode=" + ProductCode, "ProductVersion=" + version, "UpgradeCode=" + UpgradeCode, "ProductLanguage=1033", "ProductName=" + productName })
-                queries.Add("INSERT INTO `Property` (`Property`, `Value`) VALUES ('" + property.Split('=')[0] + "', '" + property.Split('=')[1] + "')");
+                queries.Add(Property(property.Split('=')[0], property.Split('=')[1]));
             queries.Add("INSERT INTO `Directory` (`Directory`, `Directory_Parent`, `DefaultDir`) VALUES ('TARGETDIR', '', 'SourceDir')");
             if (installDir)
                 queries.Add("INSERT INTO `Directory` (`Directory`, `Directory_Parent`, `DefaultDir`) VALUES ('INSTALLDIR', 'TARGETDIR', 'Demo')");
@@ -55,14 +55,7 @@ namespace Toolset.Tests
             if (extraColumn != null)
                 queries.Add("CREATE TABLE `Extra` (`Extra` CHAR(72) NOT NULL, `Data` " + extraColumn + " PRIMARY KEY `Extra`)");
 
-            string msi = Path.Combine(dir, name);
-            string args = "\"" + msi + "\"" + string.Concat(queries.Select(q => " -q \"" + q + "\"")) + " -s Demo Maker Intel;1033 {11111111-2222-3333-4444-555555555555}";
-            using (var p = Process.Start(new ProcessStartInfo("msibuild", args) { UseShellExecute = false }))
-            {
-                p.WaitForExit();
-                Assert.Equal(0, p.ExitCode);
-            }
-            return msi;
+            return Run(Path.Combine(dir, name), queries, " -s Demo Maker Intel;1033 {11111111-2222-3333-4444-555555555555}");
         }
 
         /// <summary>

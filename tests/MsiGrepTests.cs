@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using Xunit;
 
@@ -7,20 +6,9 @@ namespace Toolset.Tests
 {
     public class MsiGrepTests
     {
-        static void MsiBuild(string msi, string query)
-        {
-            using (var p = Process.Start(new ProcessStartInfo("msibuild", "\"" + msi + "\" -q \"" + query.Replace("`", "\\`") + "\"") { UseShellExecute = false }))
-            {
-                p.WaitForExit();
-                Assert.Equal(0, p.ExitCode);
-            }
-        }
-
         static void MakePackage(string msi, string productName)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(msi));
-            MsiBuild(msi, "CREATE TABLE `Property` (`Property` CHAR(72) NOT NULL, `Value` LONGCHAR NOT NULL LOCALIZABLE PRIMARY KEY `Property`)");
-            MsiBuild(msi, "INSERT INTO `Property` (`Property`, `Value`) VALUES ('ProductName', '" + productName + "')");
+            MsiBuild.Run(msi, new[] { MsiBuild.CreateProperty, MsiBuild.Property("ProductName", productName) });
         }
 
         static int RunMain(StringWriter output, params string[] args)

@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using MinoNex.UI.Controls;
 using Xunit;
 using static MinoNex.Interop.Msi;
+using static Toolset.Tests.MsiBuild;
 
 namespace Toolset.Tests
 {
@@ -16,7 +16,6 @@ namespace Toolset.Tests
     /// </summary>
     public class MsiTests : IDisposable
     {
-        const string CreateProperty = "CREATE TABLE `Property` (`Property` CHAR(72) NOT NULL, `Value` LONGCHAR NOT NULL LOCALIZABLE PRIMARY KEY `Property`)";
         const string CreateComponent = "CREATE TABLE `Component` (`Component` CHAR(72) NOT NULL, `ComponentId` CHAR(38), `Directory_` CHAR(72) NOT NULL, `Attributes` SHORT NOT NULL, `Condition` CHAR(255), `KeyPath` CHAR(72) PRIMARY KEY `Component`)";
         const string CreateRegistry = "CREATE TABLE `Registry` (`Registry` CHAR(72) NOT NULL, `Root` SHORT NOT NULL, `Key` CHAR(255) NOT NULL LOCALIZABLE, `Name` CHAR(255) LOCALIZABLE, `Value` LONGCHAR LOCALIZABLE, `Component_` CHAR(72) NOT NULL PRIMARY KEY `Registry`)";
 
@@ -35,19 +34,7 @@ namespace Toolset.Tests
         /// <summary>Builds a package in the test folder from SQL statements.</summary>
         string Package(string name, params string[] queries)
         {
-            string msi = Path.Combine(dir, name);
-            string args = "\"" + msi + "\"" + string.Concat(queries.Select(q => " -q \"" + q + "\""));
-            using (var p = Process.Start(new ProcessStartInfo("msibuild", args) { UseShellExecute = false }))
-            {
-                p.WaitForExit();
-                Assert.Equal(0, p.ExitCode);
-            }
-            return msi;
-        }
-
-        static string Property(string name, string value)
-        {
-            return "INSERT INTO `Property` (`Property`, `Value`) VALUES ('" + name + "', '" + value + "')";
+            return Run(Path.Combine(dir, name), queries);
         }
 
         static List<string> Rows(IView view)
