@@ -54,9 +54,9 @@ namespace Toolset.Tests
         }
 
         // a project file, a path variable folder and the task set up as the README example sets it
-        Task NewTask()
+        Task NewTask(string ism = "<msi />")
         {
-            File.WriteAllText(Path.Combine(m_dir, "Sample.ism"), "<msi />");
+            File.WriteAllText(Path.Combine(m_dir, "Sample.ism"), ism);
             string media = Directory.CreateDirectory(Path.Combine(m_dir, "Media")).FullName;
             return new Task
             {
@@ -84,6 +84,40 @@ namespace Toolset.Tests
             Assert.Equal(Path.Combine(m_dir, "Sample", "Product 1", "Release 1", "DiskImages", "DISK1"), task.Disk1Folder);
             Assert.Equal("Sample.msi", task.MSIPackageFileName);
             Assert.Contains("Sample Product", task.SummaryInfoComments);
+        }
+
+        // the setup project names an output group; the engine asks the task for its files
+        const string OutputGroupIsm = "<msi><outputgroup project=\"App\" group=\"Primary output\" /></msi>";
+
+        [Fact]
+        public void Execute_HandsOutputGroupsAndPathVariablesToTheEngine()
+        {
+            Task task = NewTask(OutputGroupIsm);
+            string app = Path.Combine(m_dir, "App.exe");
+            File.WriteAllText(app, "");
+            task.OutputGroups = new ITaskItem[] { new TaskItem(app, new Hashtable { { "Name", "App" }, { "OutputGroup", "Primary Output" } }) };
+            task.OutDir = "<MediaDir>/out";
+
+            Assert.True(task.Execute());
+
+            Assert.Empty(m_engine.Errors);
+            Assert.Contains("IsWiBuild: output group Primary output of project App: " + app, m_engine.Messages);
+            Assert.Equal(Path.Combine(m_dir, "Media", "out", "Product 1", "Release 1", "DiskImages", "DISK1"), task.Disk1Folder);
+        }
+
+        [Fact]
+        public void Execute_TakesANameOnlyOutputGroupFollowedByARealOne()
+        {
+            Task task = NewTask(OutputGroupIsm);
+            string app = Path.Combine(m_dir, "App.exe");
+            File.WriteAllText(app, "");
+            ITaskItem nameOnly = new TaskItem("App", new Hashtable { { "Name", "App" } });
+            task.OutputGroups = new ITaskItem[] { nameOnly, new TaskItem(app, new Hashtable { { "Name", "App" }, { "OutputGroup", "Primary output" } }) };
+
+            Assert.True(task.Execute());
+
+            Assert.Equal(new[] { task.Text(116, nameOnly, "App", "OutputGroup") }, m_engine.Warnings);
+            Assert.Contains("IsWiBuild: output group Primary output of project App: " + app, m_engine.Messages);
         }
 
         [Theory]

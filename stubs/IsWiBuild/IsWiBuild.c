@@ -6,11 +6,15 @@
  * DllGetClassObject hands out a class factory for the engine object (CLSID_IsWiBuild), whose
  * interface (IID_IIsWiBuild, declared by the task as IIsWiBuild) takes the task's validated settings
  * through SetOption. Build reports the settings it received through the task's event sink
- * (CTaskBuildEvent: Note, Msg, Warn, Error), checks that the project file can be read, and names
- * the outputs from its inputs; GetOutput hands them back. No package is written.
+ * (CTaskBuildEvent: Note, Msg, Warn, Error), reads the project file, asks the task for the files
+ * of each project output group the project names (elements <outputgroup project="..." group="..."/>,
+ * through the sink's ResolveProjectOutputGroup) and reports them, and names the outputs from its
+ * inputs, a leading <Name> in OutDir resolved through the sink's GetPathVariable; GetOutput hands
+ * them back. No package is written.
  *
- * Strings cross as UTF-16; returned strings are Mono BSTRs (4-byte byte length, malloc'd).
+ * Strings cross as UTF-16; strings handed either way are Mono BSTRs (4-byte byte length, malloc'd).
  */
+#include <ctype.h>
 #include <errno.h>
 #include <stdarg.h>
 #include <stdint.h>
@@ -36,10 +40,14 @@ static const GUID IID_IClassFactory = { 0x00000001, 0x0000, 0x0000, { 0xC0, 0, 0
 static const GUID CLSID_IsWiBuild = { 0xf799042b, 0x81ae, 0x406b, { 0xbd, 0x80, 0x4a, 0x7f, 0x69, 0x65, 0xb5, 0x99 } };
 static const GUID IID_IIsWiBuild = { 0xb134c49b, 0x5563, 0x42f3, { 0x91, 0xef, 0xa9, 0x02, 0x62, 0x33, 0x3f, 0xed } };
 
-/* The task's event sink: a table of four functions, then the task's handle. */
+/* The task's event sink: a table of four functions and the task's two answers, then the task's handle. */
 typedef struct TaskBuildEvent TaskBuildEvent;
 typedef void (*EventProc)(TaskBuildEvent *self, const WCHAR *message);
-typedef struct { EventProc Note, Msg, Warn, Error; } TaskBuildEventVtbl;
+typedef struct {
+    EventProc Note, Msg, Warn, Error;
+    WCHAR *(*ResolveProjectOutputGroup)(TaskBuildEvent *self, const WCHAR *project, const WCHAR *group);
+    WCHAR *(*GetPathVariable)(TaskBuildEvent *self, const WCHAR *name);
+} TaskBuildEventVtbl;
 struct TaskBuildEvent { const TaskBuildEventVtbl *lpVtbl; void *task; };
 
 /* ---- strings ---- */
@@ -96,6 +104,24 @@ static WCHAR *alloc_bstr(const char *s)
     return (WCHAR *)(b + 4);
 }
 
+/* A malloc'd UTF-16 copy of s. */
+static WCHAR *to_utf16(const char *s)
+{
+    WCHAR *w = malloc((utf8_to_utf16(s, NULL) + 1) * sizeof *w);
+    if (w) utf8_to_utf16(s, w);
+    return w;
+}
+
+/* The task's answer (a BSTR, freed here) as a malloc'd UTF-8 string, or NULL. */
+static char *answer(WCHAR *bstr)
+{
+    char *r;
+    if (!bstr) return NULL;
+    r = utf16_to_utf8(bstr);
+    free((char *)bstr - 4);
+    return r;
+}
+
 /* Formats a message and hands it to one of the sink's functions. */
 static void report(TaskBuildEvent *ev, EventProc proc, const char *fmt, ...) __attribute__((format(printf, 3, 4)));
 static void report(TaskBuildEvent *ev, EventProc proc, const char *fmt, ...)
@@ -139,7 +165,7 @@ static const char *option(Engine *e, const char *name)
     return NULL;
 }
 
-/* The value of key in a "key=value" list setting (PathVariable, PropertyOverride, ...), or NULL. */
+/* The value of key in a "key=value" list setting (PropertyOverride, ...), or NULL. */
 static const char *keyed_option(Engine *e, const char *name, const char *key, size_t keylen)
 {
     size_t i;
@@ -202,6 +228,48 @@ static HRESULT engine_SetOption(Engine *self, const WCHAR *name, const WCHAR *va
     return S_OK;
 }
 
+/* The whole file, zero-terminated and malloc'd, or NULL with errno set. */
+static char *read_file(const char *path)
+{
+    FILE *f = fopen(path, "rb");
+    char *text = NULL;
+    long n;
+    if (!f) return NULL;
+    if (fseek(f, 0, SEEK_END) == 0 && (n = ftell(f)) >= 0 && fseek(f, 0, SEEK_SET) == 0 && (text = malloc((size_t)n + 1)))
+        text[fread(text, 1, (size_t)n, f)] = 0;
+    fclose(f);
+    return text;
+}
+
+/* The value of attribute attr="..." in the element from tag to end, malloc'd, or NULL. */
+static char *attribute(const char *tag, const char *end, const char *attr)
+{
+    size_t n = strlen(attr);
+    const char *p, *q;
+    for (p = tag; (p = strstr(p + 1, attr)) != NULL && p < end; )
+        if (isspace((unsigned char)p[-1]) && p[n] == '=' && p[n + 1] == '"' && (q = strchr(p + n + 2, '"')) != NULL && q < end)
+            return strndup(p + n + 2, (size_t)(q - p - n - 2));
+    return NULL;
+}
+
+/* Asks the task for the files of each output group the project names, and reports them. */
+static void resolve_output_groups(TaskBuildEvent *ev, const char *text)
+{
+    const char *p, *end;
+    for (p = text; (p = strstr(p, "<outputgroup")) != NULL && (end = strchr(p, '>')) != NULL; p = end) {
+        char *project = attribute(p, end, "project"), *group = attribute(p, end, "group");
+        WCHAR *wproject = project ? to_utf16(project) : NULL, *wgroup = group ? to_utf16(group) : NULL;
+        char *files = wproject && wgroup ? answer(ev->lpVtbl->ResolveProjectOutputGroup(ev, wproject, wgroup)) : NULL;
+        char *file, *next;
+        for (file = files; file && *file; file = next + 1) {
+            if (!(next = strchr(file, '\n'))) next = file + strlen(file) - 1;
+            else *next = 0;
+            report(ev, ev->lpVtbl->Msg, "IsWiBuild: output group %s of project %s: %s", group, project, file);
+        }
+        free(files); free(wproject); free(wgroup); free(project); free(group);
+    }
+}
+
 /* Appends "/part" to a malloc'd path when part is not empty. */
 static char *path_append(char *path, const char *part)
 {
@@ -224,9 +292,8 @@ static HRESULT engine_Build(Engine *self, TaskBuildEvent *ev)
     const char *patch = option(self, "PatchConfiguration");
     const char *buildname = option(self, "BuildName");
     const char *product, *version, *slash;
-    char *dir, *name, *dot, *p;
+    char *dir, *name, *dot, *p, *text;
     size_t i;
-    FILE *f;
 
     if (!ev || !ev->lpVtbl) return E_POINTER;
     clear_outputs(self);
@@ -240,12 +307,13 @@ static HRESULT engine_Build(Engine *self, TaskBuildEvent *ev)
         report(ev, ev->lpVtbl->Msg, "IsWiBuild:   %s = %s", self->names[i],
                strcmp(self->names[i], "DigitalCertificatePassword") ? self->values[i] : "********");
 
-    f = fopen(project, "rb");
-    if (!f) {
+    text = read_file(project);
+    if (!text) {
         report(ev, ev->lpVtbl->Error, "IsWiBuild: cannot read the project file %s: %s", project, strerror(errno));
         return E_FAIL;
     }
-    fclose(f);
+    resolve_output_groups(ev, text);
+    free(text);
 
     /* The project's folder and its name without extension. */
     slash = strrchr(project, '/');
@@ -258,13 +326,17 @@ static HRESULT engine_Build(Engine *self, TaskBuildEvent *ev)
     /* Disk1 folder: OutDir (a leading <PathVariable> replaced by its folder), else <project folder>/<name>,
        then the product configuration, the release (or patch) configuration or BuildName, DiskImages/DISK1. */
     if (outdir && outdir[0] == '<' && (p = strchr(outdir, '>')) != NULL) {
-        const char *folder = keyed_option(self, "PathVariable", outdir + 1, (size_t)(p - outdir - 1));
+        char *variable = strndup(outdir, (size_t)(p - outdir + 1));
+        WCHAR *wvariable = variable ? to_utf16(variable) : NULL;
+        char *folder = wvariable ? answer(ev->lpVtbl->GetPathVariable(ev, wvariable)) : NULL;
+        free(variable); free(wvariable);
         if (folder) {
             free(dir);
             dir = malloc(strlen(folder) + strlen(p + 1) + 1);
-            if (!dir) { free(name); return E_OUTOFMEMORY; }
+            if (!dir) { free(folder); free(name); return E_OUTOFMEMORY; }
             strcpy(dir, folder);
             strcat(dir, p + 1);
+            free(folder);
         } else {
             report(ev, ev->lpVtbl->Warn, "IsWiBuild: OutDir %s names no path variable that was given.", outdir);
             free(dir);

@@ -765,8 +765,7 @@ namespace MinoNex.Tasks
 					{
 						Warn(116, itGroup, strProjectName, "OutputGroup");
 						// A name-only entry stores null as the group map. That name cannot take
-						// another name-only entry, and a later real group for it fails in the
-						// ContainsKey branch below because dProjs is null.
+						// another name-only entry; a later real group for it replaces the null below.
 						m_dProjectOutputGroups.Add(strProjectName, null);
 					}
 				}
@@ -780,14 +779,14 @@ namespace MinoNex.Tasks
 				{
 					Dictionary<string, List<ITaskItem>> dProjs = null;
 					List<ITaskItem> vGroups = null;
-					if (m_dProjectOutputGroups.ContainsKey(strProjectName))
+					if (m_dProjectOutputGroups.ContainsKey(strProjectName) && null != m_dProjectOutputGroups[strProjectName])
 					{
 						dProjs = m_dProjectOutputGroups[strProjectName];
 					}
 					else
 					{
 						dProjs = new Dictionary<string, List<ITaskItem>>();
-						m_dProjectOutputGroups.Add(strProjectName, dProjs);
+						m_dProjectOutputGroups[strProjectName] = dProjs;
 					}
 					if (dProjs.ContainsKey(strOutputGroup))
 					{
