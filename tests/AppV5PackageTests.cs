@@ -11,7 +11,10 @@ namespace Toolset.Tests
         static string WriteConfig(string dir, string targetOs)
         {
             File.WriteAllText(Path.Combine(dir, "app.exe"), "x");
-            File.WriteAllText(Path.Combine(dir, "ingredients.txt"), "app.exe\n");
+            Directory.CreateDirectory(Path.Combine(dir, "data", "sub"));
+            File.WriteAllText(Path.Combine(dir, "data", "top.ini"), "x");
+            File.WriteAllText(Path.Combine(dir, "data", "sub", "deep.txt"), "x");
+            File.WriteAllText(Path.Combine(dir, "ingredients.txt"), "app.exe\ndata/\n");
             string cfg = Path.Combine(dir, "cfg.xml");
             new XElement("Package",
                 new XElement("Properties",
@@ -45,6 +48,8 @@ namespace Toolset.Tests
                 Assert.Contains("Windows7x64", manifest);
                 Assert.Contains("SlimWindows2012R2x64", manifest);
                 Assert.NotNull(zip.GetEntry("Root/app.exe"));
+                Assert.NotNull(zip.GetEntry("Root/data/top.ini"));
+                Assert.NotNull(zip.GetEntry("Root/data/sub/deep.txt"));
             }
         }
 

@@ -48,7 +48,7 @@ namespace Microsoft.ApplicationVirtualization.ISV
             var entries = File.ReadAllLines(ingredientsFile)
                 .Select(l => l.Trim())
                 .Where(l => l.Length > 0)
-                .Select(l => Path.GetFullPath(Path.Combine(baseDir, l)))
+                .Select(l => Path.GetFullPath(Path.Combine(baseDir, l)).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar))
                 .ToList();
             foreach (string path in entries)
             {
