@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Xml;
 using Xunit;
@@ -21,12 +22,25 @@ namespace Toolset.Tests
             return Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".sql");
         }
 
+        // the file name as the scripting functions hand it on: a native string pointing to its
+        // data block, whose first field points to the characters
         [Fact]
-        public void WriteToFileAppendsToTheScript()
+        public unsafe void WriteToFileAppendsToTheScriptNamedByANativeString()
         {
             string file = TempFile();
             File.WriteAllText(file, "USE master" + Environment.NewLine);
-            Assert.Equal(1, Module1.WriteToFile(file, Lines("DROP TABLE t", "GO"), false));
+            IntPtr chars = Marshal.StringToHGlobalUni(file), block = Marshal.AllocHGlobal(IntPtr.Size);
+            try
+            {
+                Marshal.WriteIntPtr(block, chars);
+                IntPtr str = block;
+                Assert.Equal(1, Module1.WriteToFile((fa*)&str, Lines("DROP TABLE t", "GO"), false));
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(block);
+                Marshal.FreeHGlobal(chars);
+            }
             Assert.Equal(new[] { "USE master", "DROP TABLE t", "GO" }, File.ReadAllLines(file));
         }
 

@@ -7,7 +7,8 @@ using std;
 /// Functions and globals of the native side that the module's managed code calls. Those that
 /// Windows, the C runtime, OLE and Windows Installer export are P/Invoke declarations of the
 /// library they come from. The rest were compiled into the module's own native half (or linked
-/// into it from static C++ support libraries) and have no managed body.
+/// into it from static C++ support libraries) and have no managed body, except fri, through which
+/// the script writers reach their file name.
 /// </summary>
 internal partial class Module1
 {
@@ -132,7 +133,7 @@ internal partial class Module1
 
     // The module's own native half, with what it linked statically (operator new and delete,
     // the printf options of the CRT headers, the COM support library's _com_issue_error and the
-    // mixed-mode CRT's _atexit_m). No managed path reaches them.
+    // mixed-mode CRT's _atexit_m). They have no body: a call to one throws.
     internal static bool amp;
     internal static bool apf;
     internal static extern unsafe void* @new(ulong size);
@@ -145,7 +146,15 @@ internal partial class Module1
     internal static extern void fjm();
     internal static extern void fkl(int hr);
     internal static extern unsafe void foi(@is.fb* b);
-    internal static extern unsafe void* fri(@is.fb* b);
+    /// <summary>
+    /// The address of the pointer to the characters of a native string: the string points to its
+    /// data block, whose first field is that pointer. WriteToFile and GetFileNameBuffer read it.
+    /// </summary>
+    internal static unsafe void* fri(@is.fb* b)
+    {
+        return *(void**)b;
+    }
+
     internal static extern unsafe void* fzr(ulong size);
     internal static extern unsafe void gdk(CComVariant* b, char* lpszSrc);
     internal static extern void gds();
