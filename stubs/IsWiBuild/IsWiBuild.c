@@ -261,9 +261,8 @@ static void resolve_output_groups(TaskBuildEvent *ev, const char *text)
         WCHAR *wproject = project ? to_utf16(project) : NULL, *wgroup = group ? to_utf16(group) : NULL;
         char *files = wproject && wgroup ? answer(ev->lpVtbl->ResolveProjectOutputGroup(ev, wproject, wgroup)) : NULL;
         char *file, *next;
-        for (file = files; file && *file; file = next + 1) {
-            if (!(next = strchr(file, '\n'))) next = file + strlen(file) - 1;
-            else *next = 0;
+        for (file = files; file && (next = strchr(file, '\n')) != NULL; file = next + 1) {
+            *next = 0;
             report(ev, ev->lpVtbl->Msg, "IsWiBuild: output group %s of project %s: %s", group, project, file);
         }
         free(files); free(wproject); free(wgroup); free(project); free(group);

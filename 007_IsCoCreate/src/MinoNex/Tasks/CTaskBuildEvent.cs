@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
 using Microsoft.Build.Framework;
@@ -80,11 +79,7 @@ namespace MinoNex.Tasks
 				return IntPtr.Zero;
 			StringBuilder sbFiles = new StringBuilder();
 			foreach (ITaskItem it in lGroup)
-			{
-				// The file ValidateOutputGroups checked: FinalOutputPath when it exists, else FullPath.
-				string strFinalPath = it.GetMetadata("FinalOutputPath");
-				sbFiles.Append(string.IsNullOrEmpty(strFinalPath) || !File.Exists(strFinalPath) ? it.GetMetadata("FullPath") : strFinalPath).Append('\n');
-			}
+				sbFiles.Append(MinoNexx64.OutputPathOf(it)).Append('\n');
 			return Marshal.StringToBSTR(sbFiles.ToString());
 		}
 

@@ -335,6 +335,22 @@ namespace MinoNex.Tasks
 			return dProject[strGroupLower];
 		}
 
+		/// <summary>
+		/// The best path an OutputGroups item has, as ValidateOutputGroups checks it and the engine
+		/// receives it.
+		/// </summary>
+		internal static string OutputPathOf(ITaskItem itGroup)
+		{
+			string strFinalPath = itGroup.GetMetadata("FinalOutputPath");
+			// FinalOutputPath is preferred only when it names a file that exists; otherwise
+			// FullPath is used. For example, a stale FinalOutputPath falls back to the item's
+			// FullPath.
+			if (string.IsNullOrEmpty(strFinalPath) || !System.IO.File.Exists(strFinalPath))
+				return itGroup.GetMetadata("FullPath");
+			else
+				return strFinalPath;
+		}
+
 		public string GetPathVariable(string strPathVariable)
 		{
 			// First, we need to trim any surrounding brackets
@@ -718,8 +734,6 @@ namespace MinoNex.Tasks
 			string strProjectName = null;
 			string strOutputGroup = null;
 			m_dProjectOutputGroups = new Dictionary<string, Dictionary<string, List<ITaskItem>>>();
-			string strFullPath = null;
-			string strFinalPath = null;
 			string strOutput = null;
 
 			if (OutputGroups == null)
@@ -734,18 +748,9 @@ namespace MinoNex.Tasks
 				// ToLowerInvariant assumes the OutputGroup metadata is not null; an empty value
 				// becomes "", which is handled below as a name-only entry.
 				strOutputGroup = itGroup.GetMetadata("OutputGroup").ToLowerInvariant(); // make it case-insensitive
-				strFinalPath = itGroup.GetMetadata("FinalOutputPath");
-				strFullPath = itGroup.GetMetadata("FullPath");
 
 				// strOutput is the best path that we have
-				strOutput = null;
-				// FinalOutputPath is preferred only when it names a file that exists; otherwise
-				// FullPath is used. For example, a stale FinalOutputPath falls back to the item's
-				// FullPath.
-				if (string.IsNullOrEmpty(strFinalPath) || !System.IO.File.Exists(strFinalPath))
-					strOutput = strFullPath;
-				else
-					strOutput = strFinalPath;
+				strOutput = OutputPathOf(itGroup);
 
 				if (string.IsNullOrEmpty(strProjectName))
 				{
