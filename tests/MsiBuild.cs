@@ -9,6 +9,7 @@ namespace Toolset.Tests
     /// <summary>Makes the tests' packages with msitools' msibuild.</summary>
     static class MsiBuild
     {
+        public const string CreateRegistry = "CREATE TABLE `Registry` (`Registry` CHAR(72) NOT NULL, `Root` SHORT NOT NULL, `Key` CHAR(255) NOT NULL LOCALIZABLE, `Name` CHAR(255) LOCALIZABLE, `Value` LONGCHAR LOCALIZABLE, `Component_` CHAR(72) NOT NULL PRIMARY KEY `Registry`)";
         public const string CreateProperty = "CREATE TABLE `Property` (`Property` CHAR(72) NOT NULL, `Value` LONGCHAR NOT NULL LOCALIZABLE PRIMARY KEY `Property`)";
 
         public static string Property(string name, string value)

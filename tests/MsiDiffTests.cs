@@ -21,7 +21,6 @@ namespace Toolset.Tests
         const string ProductCode = "{AAAAAAAA-1111-2222-3333-444444444444}";
         const string UpgradeCode = "{BBBBBBBB-1111-2222-3333-444444444444}";
         const string CreateDirectory = "CREATE TABLE `Directory` (`Directory` CHAR(72) NOT NULL, `Directory_Parent` CHAR(72), `DefaultDir` CHAR(255) NOT NULL LOCALIZABLE PRIMARY KEY `Directory`)";
-        const string CreateRegistry = "CREATE TABLE `Registry` (`Registry` CHAR(72) NOT NULL, `Root` SHORT NOT NULL, `Key` CHAR(255) NOT NULL LOCALIZABLE, `Name` CHAR(255) LOCALIZABLE, `Value` LONGCHAR LOCALIZABLE, `Component_` CHAR(72) NOT NULL PRIMARY KEY `Registry`)";
 
         readonly string dir = Path.Combine(Path.GetTempPath(), "msidifftests-" + Path.GetRandomFileName());
 
