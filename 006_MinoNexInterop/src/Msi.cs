@@ -212,6 +212,18 @@ namespace MinoNex.Interop
             Check(error);
             return value.ToString();
         }
+
+        /// <summary>The string fields of a record handle, which is closed afterwards.</summary>
+        private static string[] RecordStrings(int handle)
+        {
+            using (Record record = new Record(handle, true))
+            {
+                string[] fields = new string[record.FieldCount];
+                for (int i = 0; i < fields.Length; i++)
+                    fields[i] = record.GetString(i + 1);
+                return fields;
+            }
+        }
         #endregion
 
         #region Static methods
@@ -453,13 +465,7 @@ namespace MinoNex.Interop
             {
                 int handle;
                 Check(MsiViewGetColumnInfo(Handle, info, out handle));
-                using (Record record = new Record(handle, true))
-                {
-                    string[] columns = new string[record.FieldCount];
-                    for (int i = 0; i < columns.Length; i++)
-                        columns[i] = record.GetString(i + 1);
-                    return columns;
-                }
+                return RecordStrings(handle);
             }
 
             public void Modify(ModifyMode ModifyMode, Record Record)
@@ -538,13 +544,7 @@ namespace MinoNex.Interop
             {
                 int handle;
                 Check(MsiDatabaseGetPrimaryKeysW(Handle, table, out handle));
-                using (Record record = new Record(handle, true))
-                {
-                    string[] keys = new string[record.FieldCount];
-                    for (int i = 0; i < keys.Length; i++)
-                        keys[i] = record.GetString(i + 1);
-                    return keys;
-                }
+                return RecordStrings(handle);
             }
 
             /// <summary>Writes the transform that turns <paramref name="reference"/> into this database.</summary>
@@ -619,23 +619,17 @@ namespace MinoNex.Interop
             /// <summary>An int, a string, or null when the property is not set.</summary>
             public object GetProperty(SummaryInfoProperty property)
             {
-                int dataType, intValue, size = 0;
+                int dataType = 0, intValue = 0;
                 long fileTime;
-                StringBuilder text = new StringBuilder(1);
-                int error = MsiSummaryInfoGetPropertyW(Handle, (int)property, out dataType, out intValue, out fileTime, text, ref size);
-                if (error == ERROR_MORE_DATA)
-                {
-                    text = new StringBuilder(++size);
-                    error = MsiSummaryInfoGetPropertyW(Handle, (int)property, out dataType, out intValue, out fileTime, text, ref size);
-                }
-                Check(error);
+                string text = GetString((StringBuilder value, ref int size) =>
+                    MsiSummaryInfoGetPropertyW(Handle, (int)property, out dataType, out intValue, out fileTime, value, ref size));
                 switch (dataType)
                 {
                     case VT_I2:
                     case VT_I4:
                         return intValue;
                     case VT_LPSTR:
-                        return text.ToString();
+                        return text;
                     default:
                         return null;
                 }
