@@ -112,19 +112,19 @@ UINT stub_exec(LibmsiDatabase *db, const char *sql, LibmsiRecord *params)
     return ERROR_SUCCESS;
 }
 
+static char *utf8(const WCHAR *text)
+{
+    return text ? g_utf16_to_utf8(text, -1, NULL, NULL, NULL) : NULL;
+}
+
 /* A Windows path (UTF-16, maybe with backslashes) as a UTF-8 Linux path. */
 static char *path_utf8(const WCHAR *path)
 {
-    char *p = path ? g_utf16_to_utf8(path, -1, NULL, NULL, NULL) : NULL;
+    char *p = utf8(path);
     for (char *c = p; c && *c; c++)
         if (*c == '\\')
             *c = '/';
     return p;
-}
-
-static char *utf8(const WCHAR *text)
-{
-    return text ? g_utf16_to_utf8(text, -1, NULL, NULL, NULL) : NULL;
 }
 
 /* Copies a string out the Windows way: *size is the buffer size in characters on entry and the

@@ -603,17 +603,19 @@ static UINT insert_row(LibmsiDatabase *db, GPtrArray *rows, guint at, const Colu
 static UINT apply_rows(LibmsiDatabase *db, GPtrArray *rows)
 {
     GHashTable *inserted = g_hash_table_new_full(g_str_hash, g_str_equal, g_free, NULL);
+    GPtrArray *tables = table_names(db);    /* read again only after a CREATE or DROP */
     UINT rc = ERROR_SUCCESS;
     for (guint i = 0; i < rows->len && !rc; i++) {
         TvRow *r = g_ptr_array_index(rows, i);
-        GPtrArray *tables = table_names(db);
         gboolean exists = has_table(tables, r->table);
         char *sql;
         Columns c;
-        g_ptr_array_free(tables, TRUE);
         if (!strcmp(r->column, "CREATE")) {
-            if (!exists)
+            if (!exists) {
                 rc = create_table(db, rows, i);
+                g_ptr_array_free(tables, TRUE);
+                tables = table_names(db);
+            }
             continue;
         }
         if (!strcmp(r->column, "DROP")) {
@@ -621,6 +623,8 @@ static UINT apply_rows(LibmsiDatabase *db, GPtrArray *rows)
                 sql = g_strdup_printf("DROP TABLE `%s`", r->table);
                 rc = stub_exec(db, sql, NULL);
                 g_free(sql);
+                g_ptr_array_free(tables, TRUE);
+                tables = table_names(db);
             }
             continue;
         }
@@ -655,6 +659,7 @@ static UINT apply_rows(LibmsiDatabase *db, GPtrArray *rows)
         }
         columns_free(&c);
     }
+    g_ptr_array_free(tables, TRUE);
     g_hash_table_destroy(inserted);
     return rc;
 }
