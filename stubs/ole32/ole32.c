@@ -146,6 +146,12 @@ static uint32_t storage_release(Storage *self)
 
 /* IStorage */
 
+/* Whether a child is a sub-storage rather than a stream. */
+static gboolean is_storage(GsfInput *child)
+{
+    return GSF_IS_INFILE(child) && gsf_infile_num_children(GSF_INFILE(child)) >= 0;
+}
+
 static HRESULT not_implemented(void)
 {
     return STG_E_INVALIDFUNCTION;
@@ -160,7 +166,7 @@ static HRESULT storage_open_storage(Storage *self, const gunichar2 *name, void *
 
     *storage = NULL;
     child = gsf_infile_child_by_name(self->in, element);
-    if (child == NULL || !GSF_IS_INFILE(child) || gsf_infile_num_children(GSF_INFILE(child)) < 0) {
+    if (child == NULL || !is_storage(child)) {
         if (child != NULL)
             g_object_unref(child);
         g_free(element);
@@ -189,18 +195,18 @@ static gboolean copy_storage(GsfInfile *from, GsfOutfile *to)
     for (i = 0; i < count && ok; i++) {
         const char *name = gsf_infile_name_by_index(from, i);
         GsfInput *child = gsf_infile_child_by_index(from, i);
-        gboolean is_storage;
+        gboolean storage;
         GsfOutput *target;
 
         if (child == NULL)
             return FALSE;
-        is_storage = GSF_IS_INFILE(child) && gsf_infile_num_children(GSF_INFILE(child)) >= 0;
-        target = gsf_outfile_new_child(to, name, is_storage);
+        storage = is_storage(child);
+        target = gsf_outfile_new_child(to, name, storage);
         if (target == NULL) {
             g_object_unref(child);
             return FALSE;
         }
-        ok = is_storage ? copy_storage(GSF_INFILE(child), GSF_OUTFILE(target)) : gsf_input_copy(child, target);
+        ok = storage ? copy_storage(GSF_INFILE(child), GSF_OUTFILE(target)) : gsf_input_copy(child, target);
         ok = gsf_output_close(target) && ok;
         g_object_unref(target);
         g_object_unref(child);
@@ -286,7 +292,7 @@ static HRESULT enum_next(EnumStat *self, uint32_t count, STATSTG *elements, uint
         self->next++;
         if (child == NULL)
             continue;
-        if (GSF_IS_INFILE(child) && gsf_infile_num_children(GSF_INFILE(child)) >= 0)
+        if (is_storage(child))
             fill_stat(&elements[n], name, STGTY_STORAGE, 0);
         else
             fill_stat(&elements[n], name, STGTY_STREAM, gsf_input_size(child));
