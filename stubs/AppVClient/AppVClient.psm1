@@ -226,6 +226,3 @@ function Start-AppvVirtualProcess {
     Save-AppvRecord $rec
     $process
 }
-
-Export-ModuleMember -Function Add-AppvClientPackage, Publish-AppvClientPackage, Get-AppvClientPackage,
-    Remove-AppvClientPackage, Stop-AppvClientPackage, Mount-AppvClientPackage, Start-AppvVirtualProcess

@@ -48,14 +48,12 @@ namespace Microsoft.Web.Deployment
         const string SiteParameter = "IIS Web Application Name";
         static readonly string[] ManifestFiles = { "archive.xml", "parameters.xml", "systemInfo.xml" };
 
-        DeploymentBaseOptions _baseOptions;
         ZipArchive _package;
         DeploymentSyncParameterCollection _syncParameters = new DeploymentSyncParameterCollection();
 
         internal DeploymentObject(DeploymentProviderOptions providerOptions, DeploymentBaseOptions baseOptions)
         {
-            _baseOptions = baseOptions;
-            _baseOptions.RaiseTrace(TraceLevel.Info, "Loading package '" + providerOptions.Path + "'.");
+            baseOptions.RaiseTrace(TraceLevel.Info, "Loading package '" + providerOptions.Path + "'.");
             _package = ZipFile.OpenRead(providerOptions.Path);
         }
 
