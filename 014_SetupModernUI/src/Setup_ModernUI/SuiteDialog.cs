@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Windows;
 
 namespace Suite.Dialogs
@@ -40,11 +39,13 @@ namespace Suite.Dialogs
     }
 
     /// <summary>
-    /// A view model that can ask the window showing it to close.
+    /// A view model that can ask the window showing it to close, and says whether it is shown modally.
     /// </summary>
     public interface IDialogRequestClose
     {
         event EventHandler<DialogCloseRequestedEventArgs> CloseRequested;
+
+        bool IsModalDialog();
     }
 
     /// <summary>
@@ -94,7 +95,7 @@ namespace Suite.Dialogs
         public int ShowDialog<TViewModel>(TViewModel viewModel) where TViewModel : IDialogRequestClose
         {
             IDialogBase dialog = (IDialogBase)Activator.CreateInstance(_mappings[typeof(TViewModel)]);
-            bool bModal = IsModal(viewModel);
+            bool bModal = viewModel.IsModalDialog();
 
             EventHandler<DialogCloseRequestedEventArgs> handler = null;
             handler = (sender, e) =>
@@ -121,12 +122,6 @@ namespace Suite.Dialogs
             bool? result = dialog.ShowDialog();
             viewModel.CloseRequested -= handler;
             return result == true ? (int)DlgResult.edrOk : (int)DlgResult.edrCancel;
-        }
-
-        private static bool IsModal(object viewModel)
-        {
-            MethodInfo isModal = viewModel.GetType().GetMethod("IsModalDialog", Type.EmptyTypes);
-            return isModal == null || (bool)isModal.Invoke(viewModel, null);
         }
     }
 }
