@@ -123,8 +123,8 @@ namespace MinoNex.UI.Controls
                 }
 
                 string dir = Path.GetDirectoryName(arg);
-                string[] matches = Directory.Exists(string.IsNullOrEmpty(dir) ? "." : dir) ?
-                    Directory.GetFiles(string.IsNullOrEmpty(dir) ? "." : dir, file) : new string[0];
+                string folder = string.IsNullOrEmpty(dir) ? "." : dir;
+                string[] matches = Directory.Exists(folder) ? Directory.GetFiles(folder, file) : new string[0];
 
                 if (matches.Length == 0)
                 {
