@@ -158,16 +158,13 @@ namespace ZenveRio {
         }
 
         /// <summary>
-        /// Its DispId is followed directly by OverrideSystemSize's, unlike other read-write
-        /// properties; slot order, not the DispId gap, is what binds calls here.
+        /// Its DispId is followed directly by OverrideSystemSize's, so only its getter has a
+        /// slot here.
         /// </summary>
         [DispId(1610678301)]
         bool UseSystemSettings {
             [DispId(1610678301)]
             get;
-            [DispId(1610678301)]
-            [param: In()]
-            set;
         }
 
         [DispId(1610678302)]
@@ -207,8 +204,8 @@ namespace ZenveRio {
         }
 
         /// <summary>
-        /// The DispId jumps by three to FontName, yet the next slot in this declaration is
-        /// FontName's getter; the declared order is what the runtime uses.
+        /// The DispId jumps by three to FontName; the unused slot between them is held by the
+        /// gap placeholder below, since the declared order is what the runtime uses.
         /// </summary>
         [DispId(1610678310)]
         bool UseFileHash {
@@ -218,6 +215,8 @@ namespace ZenveRio {
             [param: In()]
             set;
         }
+
+        void _VtblGap1_1();
 
         [DispId(1610678313)]
         string FontName {
