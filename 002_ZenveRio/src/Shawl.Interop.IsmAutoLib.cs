@@ -225,9 +225,6 @@ namespace ZenveRio
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
-            [System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [param: System.Runtime.InteropServices.InAttribute()]
-            set;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1610678302)]
@@ -271,8 +268,8 @@ namespace ZenveRio
         }
         
         /// <summary>
-        /// The DispId jumps by three from UseFileHash to FontName. The extra number has no member
-        /// here, and it must not be reused.
+        /// The DispId jumps by three from UseFileHash to FontName; the unused slot between them is
+        /// held by the gap placeholder below, since the declared order is what the runtime uses.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610678310)]
         bool UseFileHash
@@ -283,6 +280,9 @@ namespace ZenveRio
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void _VtblGap1_1();
         
         [System.Runtime.InteropServices.DispIdAttribute(1610678313)]
         string FontName
