@@ -102,8 +102,8 @@ namespace Toolset.Tests
                 db.ApplyTransform(mst, TransformError.ViewTransform);
                 using (MsiTransformedView view = MsiTransformedView.CreateViewOfDatabase(db, "Property"))
                 {
-                    Assert.Equal(new[] { "Property", "Value" }, view.GetColumnNames());    // read first, as MsiTableView does
                     List<IRecord> rows = view.ToList();
+                    Assert.Equal(new[] { "Property", "Value" }, view.GetColumnNames());
                     Assert.Equal(new[] { "Record:A=1", "MsiModifiedRecord:B=2", "MsiDeletedRecord:C=3", "MsiAddedRecord:D=4" }, Rows(view));
                     MsiColumnModification change = ((MsiModifiedRecord)rows[1]).Single();
                     Assert.Equal(new object[] { 1, "Value", "two" }, new object[] { change.Column, change.Name, change.Value });

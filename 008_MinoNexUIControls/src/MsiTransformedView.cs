@@ -293,7 +293,7 @@ namespace MinoNex.UI.Controls
                                 List<MsiColumnModification> modifiedColumns = new List<MsiColumnModification>();
                                 // Looping over columns first makes the modifications come out in
                                 // table column order, not in the order of the transform rows.
-                                for (int i = 0; i < this.ColumnNames.Length; i++)
+                                for (int i = 0; i < this.GetColumnNames().Length; i++)
                                 {
                                     foreach (string modification in modifications)
                                     {
@@ -343,7 +343,7 @@ namespace MinoNex.UI.Controls
                     string[] keys = rowKey.Split(new char[] { '\t' });
                     // The record is 1-based, so key part i goes into field i + 1. The leading
                     // fields are assumed to be the key columns.
-                    Record record = new MsiAddedRecord(this.ColumnNames.Length);
+                    Record record = new MsiAddedRecord(this.GetColumnNames().Length);
                     for (int i = 0; i < keys.Length; i++)
                         record.SetString(i + 1, keys[i]);
 
