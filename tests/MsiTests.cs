@@ -86,6 +86,9 @@ namespace Toolset.Tests
                 TreeNode machine = tree.Nodes[2].Nodes.Cast<TreeNode>().Single();
                 Assert.Equal("MinoNexDemo", machine.Text);
                 Assert.Equal("RegMachine", machine.ToolTipText);
+
+                hives.Database = db;
+                Assert.Equal(5, tree.Nodes.Count);
             }
         }
 

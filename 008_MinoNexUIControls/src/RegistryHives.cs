@@ -178,6 +178,8 @@ namespace MinoNex.UI.Controls
                 }
             }
 
+            RegistryTree.Nodes.Clear();
+            ValueList.Items.Clear();
             AddHive(RegHives[1]);
             AddHive(RegHives[2]);
             AddHive(RegHives[3]);
