@@ -162,6 +162,7 @@ namespace ISWebDeploy
             catch (Exception ex)
             {
                 SuiteExtensionWrapper.LogInfo(ex.Message);
+                numErrors = E_FAIL;
             }
             return numErrors;
         }
