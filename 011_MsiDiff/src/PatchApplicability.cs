@@ -27,7 +27,7 @@ namespace MsiDiff
 
         /// <summary>
         /// Values are shifted left by 3, e.g. MajorMinor = 0x10, and are cast from the validation
-        /// flags masked with 0x0030.
+        /// flags masked with 0x0038.
         /// </summary>
         public enum VersionComparisonDetail
         {
@@ -79,8 +79,8 @@ namespace MsiDiff
             public static bool Compare(ProductVersion source, ProductVersion target,
                 VersionComparisonType comparisonType, VersionComparisonDetail comparisonDetail)
             {
-                // With either argument at None a message box is shown and the result is false, so
-                // a transform whose flags set no version comparison is never chosen.
+                // With either argument at None a message box is shown and the result is false; the
+                // caller does not call this when the flags set no version comparison.
                 if (comparisonType == VersionComparisonType.None || comparisonDetail == VersionComparisonDetail.None)
                 {
                     System.Windows.Forms.MessageBox.Show(string.Format(
@@ -279,7 +279,7 @@ namespace MsiDiff
                 VersionComparisonType versionComparisonType = VersionComparisonType.None;
 
                 // RevisionNumber parts used: 0 is the base product code, 1 the base version, 3 the
-                // version compared against, and 4 the upgrade code.
+                // new version, and 4 the upgrade code.
                 basePackageCode = transformInfo.RevisionNumber[0];
 
                 // Both transform versions follow the same three-part rule; a malformed one throws
@@ -290,10 +290,10 @@ namespace MsiDiff
 
                 // The flags are the high word of CharacterCount. Example: 0x00A20000 gives flags
                 // 0x00A2, type bits 0x00A2 & 0x7C0 = 0x80 (NewLessEqualBaseVersion) and detail
-                // bits 0x00A2 & 0x0030 = 0x20 (MajorMinorUpgrade).
+                // bits 0x00A2 & 0x0038 = 0x20 (MajorMinorUpgrade).
                 transformValidationFlags = (TransformValidation)((transformInfo.CharacterCount >> 16) & 0xFFFF);
 
-                versionComparisonDetail = (VersionComparisonDetail)(transformValidationFlags & (TransformValidation)0x0030);
+                versionComparisonDetail = (VersionComparisonDetail)(transformValidationFlags & (TransformValidation)0x0038);
                 versionComparisonType = (VersionComparisonType)(transformValidationFlags & (TransformValidation)0x7C0);
 
                 //First check to See if transform applies to targeted package (ProductVersion)
@@ -338,7 +338,8 @@ namespace MsiDiff
 
                 // now we know the transform applies, so apply the version comparison defined by the
                 // validation flags.
-                if (ProductVersion.Compare(comparisonPackageDetailedVersion, targetPackageVersion, versionComparisonType, versionComparisonDetail))
+                if (versionComparisonType == VersionComparisonType.None ||
+                    ProductVersion.Compare(openProductDetailedVersion, comparisonPackageDetailedVersion, versionComparisonType, versionComparisonDetail))
                 {
                     // Only the first match is kept; later matches only raise the count.
                     if (count++ == 0)
