@@ -195,7 +195,7 @@ namespace Setup_ModernUI
 
             // A scale factor of "0" drops only the scale-folder entry under the language; the
             // "scale-0" file-name and root entries are still added.
-            if (_sScaleFactor != "0")
+            if (_sScaleFactor != "0" && !string.IsNullOrEmpty(_sLanguage))
                 _vecSearchPath.Add(Path.Combine(_sLanguage, pathScale, "{0}{1}"));
 
 
@@ -203,8 +203,11 @@ namespace Setup_ModernUI
             // Search order runs most specific first: language plus scale, language only, then
             // scale and plain names at the support root. Each entry is a format string where {0}
             // is the resource name without extension and {1} is the extension including its dot.
-            _vecSearchPath.Add(Path.Combine(_sLanguage, "{0}." + pathScale + "{1}"));
-            _vecSearchPath.Add(Path.Combine(_sLanguage, "{0}{1}"));
+            if (!string.IsNullOrEmpty(_sLanguage))
+            {
+                _vecSearchPath.Add(Path.Combine(_sLanguage, "{0}." + pathScale + "{1}"));
+                _vecSearchPath.Add(Path.Combine(_sLanguage, "{0}{1}"));
+            }
             _vecSearchPath.Add(Path.Combine(pathScale, "{0}{1}"));
             _vecSearchPath.Add(Path.Combine("{0}." + pathScale + "{1}"));
             _vecSearchPath.Add(Path.Combine("{0}{1}"));
