@@ -585,8 +585,8 @@ namespace Setup_ModernUI
             try
             {
                 // These defaults stand when the layout has no theme font classes; once any are
-                // read, all three Header, Caption and Body entries for the theme must exist or the
-                // dictionary lookup throws.
+                // read, a missing Header, Caption or Body entry for the theme ends the lookup, and
+                // that entry and the ones after it are left as they were.
                 string caption = IsDarkTheme() ? "#CDCDCD" : "#323232";
                 HeaderColor = BodyColor = CaptionColor = caption;
                 FontSize_Header = 26;
@@ -612,7 +612,11 @@ namespace Setup_ModernUI
             catch (System.Windows.ResourceReferenceKeyNotFoundException exception)
             {
                 Logger.VerboseF("CWizard::UpdateFontAndButtonStyles excpetion {0}.", exception.Message);
-            }            
+            }
+            catch (KeyNotFoundException exception)
+            {
+                Logger.VerboseF("CWizard::UpdateFontAndButtonStyles excpetion {0}.", exception.Message);
+            }
         }
 
         private void ParseResourcesSection(string sSetupXml)
