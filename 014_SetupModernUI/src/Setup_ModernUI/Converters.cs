@@ -62,11 +62,11 @@ namespace Setup_ModernUI
             // y axis grows downward. With center 50 and thickness 10 the radius is 45, so 0 gives
             // (50, 5) and 90 gives (95, 50).
             double offset = (Double)inputs[0] * Math.PI / 180;
-            double EclipsePointVal = (Double)inputs[1];
-            double RadiusVal = (Double)inputs[2];
+            double CenterVal = (Double)inputs[1];
+            double ThicknessVal = (Double)inputs[2];
 
-            double x = Math.Sin(offset) * (EclipsePointVal - (RadiusVal) / 2) + EclipsePointVal;
-            double y = -Math.Cos(offset) * (EclipsePointVal - (RadiusVal) / 2) + EclipsePointVal;
+            double x = Math.Sin(offset) * (CenterVal - (ThicknessVal) / 2) + CenterVal;
+            double y = -Math.Cos(offset) * (CenterVal - (ThicknessVal) / 2) + CenterVal;
 
             Point point = new Point(x, y);
 
@@ -99,12 +99,12 @@ namespace Setup_ModernUI
       
         public override object Convert(object[] inputs, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            double x = (Double)inputs[0];
-            double y = (Double)inputs[1];
+            double RadiusVal = (Double)inputs[0];
+            double ThicknessVal = (Double)inputs[1];
             // A radius of 50 with thickness 10 gives Size(45, 45), the same inset radius
             // ArcSegmentPointConv uses. Thickness above twice the radius makes a negative size,
             // which Size rejects with an ArgumentException.
-            return new Size(x - y / 2, x - y / 2);
+            return new Size(RadiusVal - ThicknessVal / 2, RadiusVal - ThicknessVal / 2);
         }
     }
 
