@@ -42,9 +42,9 @@ public class Record : IDisposable
     /// <summary>
     /// Either argument closes the native handle.
     /// </summary>
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-        if (A_0)
+        if (disposing)
         {
             Dispose_Record();
         }

@@ -803,13 +803,13 @@ namespace MinoNex.Interop
                 propertyStorage.Enum(ref statPropertyStorage);
                 //Process the enumeration, retrieving values using ReadMultiple
                 Stg.Types.StatPropStg statPropStruct = new Stg.Types.StatPropStg();
-                int data;
+                int fetched;
 
                 List<string> resultData = new List<string>();
 
                 // Next returns 0 for each property it delivers and a nonzero value when the
                 // enumeration is exhausted.
-                while (statPropertyStorage.Next(1, out statPropStruct, out data) == 0)
+                while (statPropertyStorage.Next(1, out statPropStruct, out fetched) == 0)
                 {
                     Stg.Types.PropertyVariant variant = new Stg.Types.PropertyVariant();
                     Stg.Types.PropertySpecification spec = new Stg.Types.PropertySpecification();

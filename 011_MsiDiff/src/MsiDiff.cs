@@ -539,7 +539,7 @@ namespace MsiDiff
 
 				// Save the database file.
 
-				Database savesaveDB = null;
+				Database savedDB = null;
 
 				try
 				{
@@ -547,16 +547,16 @@ namespace MsiDiff
 					foreach( IDataTransform transform in Transforms )
 					{
 						// Create a new transform of the changes, saving the transformation in the patch file.
-						savesaveDB = transform.SaveTo( savesaveDB, filename );
+						savedDB = transform.SaveTo( savedDB, filename );
 					}
 
-					savesaveDB.Commit();
+					savedDB.Commit();
 				}
 				
 				finally
 				{
-					if( savesaveDB != null )
-						savesaveDB.Dispose();
+					if( savedDB != null )
+						savedDB.Dispose();
 				}
 			}
 		}

@@ -139,7 +139,7 @@ namespace ISWebDeploy
                 deployThread.Start();
                 while (deployThread.IsAlive)
                 {
-                    webDeploy.ewh.WaitOne(1000);
+                    webDeploy.messagesAdded.WaitOne(1000);
                     lock (webDeploy.messages)
                     {
                         pendingMessages.AddRange(webDeploy.messages);

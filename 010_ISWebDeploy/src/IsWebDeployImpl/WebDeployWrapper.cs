@@ -56,14 +56,14 @@ namespace IsWebDeployImpl
         }
 
         public List<string> messages = new List<string>();
-        public EventWaitHandle ewh = new EventWaitHandle(false, EventResetMode.AutoReset);
+        public EventWaitHandle messagesAdded = new EventWaitHandle(false, EventResetMode.AutoReset);
         private void TraceEventHandler(object sender, DeploymentTraceEventArgs traceEvent)
         {
             lock (messages)
             {
                 messages.Add(traceEvent.Message);
             }
-            ewh.Set();
+            messagesAdded.Set();
         }
 
         public XDocument CreateSetParameterFile(Dictionary<string, string> ParamDict)

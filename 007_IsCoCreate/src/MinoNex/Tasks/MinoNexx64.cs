@@ -371,12 +371,12 @@ namespace MinoNex.Tasks
 			{
 				if (RunMsiValidator == null)
 					return null;
-				List<string> lstrR = new List<string>();
+				List<string> lstrValidators = new List<string>();
 				foreach (ITaskItem it in RunMsiValidator)
 				{
-					lstrR.Add(it.ToString());
+					lstrValidators.Add(it.ToString());
 				}
-				return String.Join(";", lstrR.ToArray());
+				return String.Join(";", lstrValidators.ToArray());
 			}
 		}
 
