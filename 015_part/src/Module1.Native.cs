@@ -7,7 +7,7 @@ using std;
 /// Functions and globals of the native side that the module's managed code calls. Those that
 /// Windows, the C runtime, OLE and Windows Installer export are P/Invoke declarations of the
 /// library they come from. The rest were compiled into the module's own native half (or linked
-/// into it from static C++ support libraries) and have no managed body, except fri, through which
+/// into it from static C++ support libraries) and have no managed body, except GetStringData, through which
 /// the script writers reach their file name.
 /// </summary>
 internal partial class Module1
@@ -150,7 +150,7 @@ internal partial class Module1
     /// The address of the pointer to the characters of a native string: the string points to its
     /// data block, whose first field is that pointer. WriteToFile and GetFileNameBuffer read it.
     /// </summary>
-    internal static unsafe void* fri(@is.fb* b)
+    internal static unsafe void* GetStringData(@is.fb* b)
     {
         return *(void**)b;
     }

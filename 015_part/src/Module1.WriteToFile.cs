@@ -39,6 +39,6 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int WriteToFile(fa* strScriptFile, StringCollection lines, bool bUnicode)
     {
-        return WriteToFile(new string(*(char**)fri((@is.fb*)strScriptFile)), lines, bUnicode);
+        return WriteToFile(new string(*(char**)GetStringData((@is.fb*)strScriptFile)), lines, bUnicode);
     }
 }

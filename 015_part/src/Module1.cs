@@ -176,12 +176,12 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe sd* GetSafeArrayHolderValue(sc* b)
+    internal static unsafe sd* GetTextHolderValue(IXMLDOMTextPtr* b)
     {
         return *(sd**)b;
     }
 
-    internal static unsafe IXMLDOMText** GetSafeArrayHolderAddress(sc* b)
+    internal static unsafe IXMLDOMText** GetTextHolderAddress(IXMLDOMTextPtr* b)
     {
         return (IXMLDOMText**)b;
     }
@@ -192,17 +192,17 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe sf* GetNodeListHolderValue(se* b)
+    internal static unsafe sf* GetNodeListHolderValue(IXMLDOMNodeListPtr* b)
     {
         return *(sf**)b;
     }
 
-    internal static unsafe IXMLDOMNodeList** GetNodeListHolderAddress(se* b)
+    internal static unsafe IXMLDOMNodeList** GetNodeListHolderAddress(IXMLDOMNodeListPtr* b)
     {
         return (IXMLDOMNodeList**)b;
     }
 
-    internal static unsafe IXMLDOMNodeList* GetNodeListHolderPointer(se* b)
+    internal static unsafe IXMLDOMNodeList* GetNodeListHolderPointer(IXMLDOMNodeListPtr* b)
     {
         return *(IXMLDOMNodeList**)b;
     }
@@ -213,12 +213,12 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe sh* GetSettingsHolderValue(sg* b)
+    internal static unsafe sh* GetSettingsHolderValue(ILocalSettings2023R1Ptr* b)
     {
         return *(sh**)b;
     }
 
-    internal static unsafe ILocalSettings2023R1** GetSettingsHolderAddress(sg* b)
+    internal static unsafe ILocalSettings2023R1** GetSettingsHolderAddress(ILocalSettings2023R1Ptr* b)
     {
         return (ILocalSettings2023R1**)b;
     }
@@ -229,17 +229,17 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe sl* GetErrorInfoHolderValue(sk* b)
+    internal static unsafe sl* GetErrorInfoHolderValue(IErrorInfoPtr* b)
     {
         return *(sl**)b;
     }
 
-    internal static unsafe IErrorInfo** GetErrorInfoHolderAddress(sk* b)
+    internal static unsafe IErrorInfo** GetErrorInfoHolderAddress(IErrorInfoPtr* b)
     {
         return (IErrorInfo**)b;
     }
 
-    internal static unsafe IErrorInfo* GetErrorInfoHolderPointer(sk* b)
+    internal static unsafe IErrorInfo* GetErrorInfoHolderPointer(IErrorInfoPtr* b)
     {
         return *(IErrorInfo**)b;
     }
@@ -250,12 +250,12 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe sp* GetNamedNodeMapHolderValue(so* b)
+    internal static unsafe sp* GetNamedNodeMapHolderValue(IXMLDOMNamedNodeMapPtr* b)
     {
         return *(sp**)b;
     }
 
-    internal static unsafe IXMLDOMNamedNodeMap** GetNamedNodeMapHolderAddress(so* b)
+    internal static unsafe IXMLDOMNamedNodeMap** GetNamedNodeMapHolderAddress(IXMLDOMNamedNodeMapPtr* b)
     {
         return (IXMLDOMNamedNodeMap**)b;
     }
@@ -266,17 +266,17 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe sr* GetNodeHolderValue(sq* b)
+    internal static unsafe sr* GetNodeHolderValue(IXMLDOMNodePtr* b)
     {
         return *(sr**)b;
     }
 
-    internal static unsafe IXMLDOMNode** GetNodeHolderAddress(sq* b)
+    internal static unsafe IXMLDOMNode** GetNodeHolderAddress(IXMLDOMNodePtr* b)
     {
         return (IXMLDOMNode**)b;
     }
 
-    internal static unsafe IXMLDOMNode* GetNodeHolderPointer(sq* b)
+    internal static unsafe IXMLDOMNode* GetNodeHolderPointer(IXMLDOMNodePtr* b)
     {
         return *(IXMLDOMNode**)b;
     }
@@ -287,24 +287,24 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe ta* GetDocumentHolderValue(sz* b)
+    internal static unsafe ta* GetDocumentHolderValue(IXMLDOMDocument2Ptr* b)
     {
         return *(ta**)b;
     }
 
-    internal static unsafe IXMLDOMDocument2** GetDocumentHolderAddress(sz* b)
+    internal static unsafe IXMLDOMDocument2** GetDocumentHolderAddress(IXMLDOMDocument2Ptr* b)
     {
         return (IXMLDOMDocument2**)b;
     }
 
-    internal static unsafe IXMLDOMDocument2* GetDocumentHolderPointer(sz* b)
+    internal static unsafe IXMLDOMDocument2* GetDocumentHolderPointer(IXMLDOMDocument2Ptr* b)
     {
         return *(IXMLDOMDocument2**)b;
     }
 
     internal static unsafe char* GetFileNameBuffer(StringRefBlock* b)
     {
-        return *(char**)fri((@is.fb*)b);
+        return *(char**)GetStringData((@is.fb*)b);
     }
 
     internal static unsafe sbyte* GetFileNameNarrow(StringRefBlock* b)
@@ -312,13 +312,13 @@ internal partial class Module1
         return gwr(b);
     }
 
-    internal static unsafe sc* ResetTextHolder(sc* b)
+    internal static unsafe IXMLDOMTextPtr* ResetTextHolder(IXMLDOMTextPtr* b)
     {
         *(long*)b = 0L;
         return b;
     }
 
-    internal static unsafe se* ResetNodeListHolder(se* b)
+    internal static unsafe IXMLDOMNodeListPtr* ResetNodeListHolder(IXMLDOMNodeListPtr* b)
     {
         *(long*)b = 0L;
         return b;
@@ -327,34 +327,34 @@ internal partial class Module1
     /// <summary>
     /// Exchanges the raw pointers without AddRef or Release, so ownership moves with each pointer.
     /// </summary>
-    internal static unsafe void SwapSettingsHolders(sg* b, sg* other)
+    internal static unsafe void SwapSettingsHolders(ILocalSettings2023R1Ptr* b, ILocalSettings2023R1Ptr* other)
     {
-        sg* ptr = b;
-        sg* varsrc = other;
+        ILocalSettings2023R1Ptr* ptr = b;
+        ILocalSettings2023R1Ptr* varsrc = other;
         ILocalSettings2023R1* num = *(ILocalSettings2023R1**)ptr;
         *(long*)ptr = *(long*)varsrc;
         *(ILocalSettings2023R1**)varsrc = num;
     }
 
-    internal static unsafe sg* ResetSettingsHolder(sg* b)
+    internal static unsafe ILocalSettings2023R1Ptr* ResetSettingsHolder(ILocalSettings2023R1Ptr* b)
     {
         *(long*)b = 0L;
         return b;
     }
 
-    internal static unsafe sk* ResetErrorInfoHolder(sk* b)
+    internal static unsafe IErrorInfoPtr* ResetErrorInfoHolder(IErrorInfoPtr* b)
     {
         *(long*)b = 0L;
         return b;
     }
 
-    internal static unsafe so* ResetNamedNodeMapHolder(so* b)
+    internal static unsafe IXMLDOMNamedNodeMapPtr* ResetNamedNodeMapHolder(IXMLDOMNamedNodeMapPtr* b)
     {
         *(long*)b = 0L;
         return b;
     }
 
-    internal static unsafe sq* ResetNodeHolder(sq* b)
+    internal static unsafe IXMLDOMNodePtr* ResetNodeHolder(IXMLDOMNodePtr* b)
     {
         *(long*)b = 0L;
         return b;
@@ -363,16 +363,16 @@ internal partial class Module1
     /// <summary>
     /// Exchanges the raw pointers without reference-count changes, as in SwapSettingsHolders.
     /// </summary>
-    internal static unsafe void SwapDocumentHolders(sz* b, sz* other)
+    internal static unsafe void SwapDocumentHolders(IXMLDOMDocument2Ptr* b, IXMLDOMDocument2Ptr* other)
     {
-        sz* ptr = b;
-        sz* varsrc = other;
+        IXMLDOMDocument2Ptr* ptr = b;
+        IXMLDOMDocument2Ptr* varsrc = other;
         IXMLDOMDocument2* num = *(IXMLDOMDocument2**)ptr;
         *(long*)ptr = *(long*)varsrc;
         *(IXMLDOMDocument2**)varsrc = num;
     }
 
-    internal static unsafe sz* ResetDocumentHolder(sz* b)
+    internal static unsafe IXMLDOMDocument2Ptr* ResetDocumentHolder(IXMLDOMDocument2Ptr* b)
     {
         *(long*)b = 0L;
         return b;
@@ -400,17 +400,17 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe td* GetClassFactoryValue(tc* b)
+    internal static unsafe td* GetClassFactoryValue(IClassFactoryPtr* b)
     {
         return *(td**)b;
     }
 
-    internal static unsafe IClassFactory** GetClassFactoryAddress(tc* b)
+    internal static unsafe IClassFactory** GetClassFactoryAddress(IClassFactoryPtr* b)
     {
         return (IClassFactory**)b;
     }
 
-    internal static unsafe tc* ResetClassFactoryHolder(tc* b)
+    internal static unsafe IClassFactoryPtr* ResetClassFactoryHolder(IClassFactoryPtr* b)
     {
         *(long*)b = 0L;
         return b;
