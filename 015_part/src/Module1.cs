@@ -1279,7 +1279,7 @@ internal partial class Module1
         return e;
     }
 
-    internal static unsafe wq* GetNodeEndSentinel(wi* b)
+    internal static unsafe wq* GetNodeIteratorValue(wi* b)
     {
         return (wq*)(*(long*)b + 32);
     }
@@ -1315,7 +1315,7 @@ internal partial class Module1
         return *(long*)b != *(long*)_Right;
     }
 
-    internal static unsafe wt* GetBufferEndSentinel(wg* b)
+    internal static unsafe wt* GetBufferIteratorValue(wg* b)
     {
         return (wt*)(*(long*)b + 32);
     }
@@ -1327,7 +1327,7 @@ internal partial class Module1
         return b;
     }
 
-    internal static unsafe wv* GetIteratorEndSentinel(we* b)
+    internal static unsafe wv* GetIteratorValue(we* b)
     {
         return (wv*)(*(long*)b + 32);
     }
