@@ -331,9 +331,9 @@ internal partial class Module1
     {
         ILocalSettings2023R1Ptr* ptr = b;
         ILocalSettings2023R1Ptr* varsrc = other;
-        ILocalSettings2023R1* num = *(ILocalSettings2023R1**)ptr;
+        ILocalSettings2023R1* held = *(ILocalSettings2023R1**)ptr;
         *(long*)ptr = *(long*)varsrc;
-        *(ILocalSettings2023R1**)varsrc = num;
+        *(ILocalSettings2023R1**)varsrc = held;
     }
 
     internal static unsafe ILocalSettings2023R1Ptr* ResetSettingsHolder(ILocalSettings2023R1Ptr* b)
@@ -367,9 +367,9 @@ internal partial class Module1
     {
         IXMLDOMDocument2Ptr* ptr = b;
         IXMLDOMDocument2Ptr* varsrc = other;
-        IXMLDOMDocument2* num = *(IXMLDOMDocument2**)ptr;
+        IXMLDOMDocument2* held = *(IXMLDOMDocument2**)ptr;
         *(long*)ptr = *(long*)varsrc;
-        *(IXMLDOMDocument2**)varsrc = num;
+        *(IXMLDOMDocument2**)varsrc = held;
     }
 
     internal static unsafe IXMLDOMDocument2Ptr* ResetDocumentHolder(IXMLDOMDocument2Ptr* b)
