@@ -60,11 +60,12 @@ namespace Toolset.Tests
         /// <summary>
         /// A patch whose one sub-storage RTM1 is the transform from basePackage to newPackage, with
         /// the summary information a patch's transform carries: the product codes and versions,
-        /// the upgrade code, the language and the validation flags (by default language, product
-        /// code, upgrade code, open version less than or equal to the base version in all three
-        /// parts).
+        /// the upgrade code, the language and the validation flags (by default the open version
+        /// less than or equal to the base version in all three parts).
         /// </summary>
-        string Patch(string basePackage, string newPackage, out string mst, int flags = 0x08A3)
+        string Patch(string basePackage, string newPackage, out string mst,
+            TransformValidation flags = TransformValidation.Language | TransformValidation.ProductCode | TransformValidation.UpdateVersion |
+                TransformValidation.NewLessEqualBaseVersion | TransformValidation.UpgradeCode)
         {
             mst = Path.Combine(dir, "RTM1.mst");
             using (Database update = OpenDatabase(newPackage, PersistMode.ReadOnly))
@@ -72,7 +73,7 @@ namespace Toolset.Tests
                 update.GenerateTransform(reference, mst);
 
             File.WriteAllText(Path.Combine(dir, "_SummaryInformation.idt"), "PropertyId\tValue\ni2\tl255\n_SummaryInformation\tPropertyId\n7\tIntel;1033\n" +
-                "9\t" + ProductCode + "1.0.0;" + ProductCode + "1.0.1;" + UpgradeCode + "\n16\t" + (flags << 16) + "\n");
+                "9\t" + ProductCode + "1.0.0;" + ProductCode + "1.0.1;" + UpgradeCode + "\n16\t" + ((int)flags << 16) + "\n");
             using (Database transform = OpenDatabase(mst, PersistMode.Transact))
             {
                 transform.Import(dir, "_SummaryInformation.idt");
@@ -229,8 +230,8 @@ namespace Toolset.Tests
         public void PatchTransformForTheOpenVersionIsChosen()
         {
             string basePackage = Package("base.msi", "1.0.0", "Demo", true, false);
-            // product code, update version, open version equal to the base version, upgrade code
-            Patch(basePackage, Package("update.msi", "1.0.1", "Demo 2", true, false), out string mst, 0x0922);
+            Patch(basePackage, Package("update.msi", "1.0.1", "Demo 2", true, false), out string mst,
+                TransformValidation.ProductCode | TransformValidation.UpdateVersion | TransformValidation.NewEqualBaseVersion | TransformValidation.UpgradeCode);
 
             Assert.Equal(mst, PatchApplicability.GetApplicablePatchTransform(new[] { mst }, ProductCode, "1.0.0", UpgradeCode, "1033"));
         }
