@@ -113,8 +113,14 @@ namespace Toolset.Tests
         [Fact]
         public void ReportNamesTheAddedTableTheDeletedRowAndTheChangedCell()
         {
-            string basePackage = Package("base.msi", "1.0.0", "Demo", true, false);
-            string newPackage = Package("new.msi", "1.0.0", "Demo 2", false, true);
+            string basePackage = Package("base.msi", "1.0.0", "Demo", true, false, "CHAR(20)");
+            string newPackage = Package("new.msi", "1.0.0", "Demo 2", false, true, "CHAR(20)");
+            // Extra's only change is an added row with no data beside its key.
+            using (Database database = OpenDatabase(newPackage, PersistMode.Transact))
+            {
+                database.OpenExecute("INSERT INTO `Extra` (`Extra`) VALUES ('E1')").Dispose();
+                database.Commit();
+            }
             string report = Path.Combine(dir, "report.xml");
 
             var start = new ProcessStartInfo("mono", "\"" + typeof(global::MsiDiff.MsiDiff).Assembly.Location + "\" \"" + basePackage + "\" \"" + newPackage + "\" /O \"" + report + "\"") { UseShellExecute = false };
@@ -125,7 +131,8 @@ namespace Toolset.Tests
             }
 
             var tables = XDocument.Load(report).Root.Elements("Table").ToDictionary(t => (string)t.Attribute("Name"));
-            Assert.Equal(new[] { "Directory", "Property", "Registry" }, tables.Keys.OrderBy(k => k));
+            Assert.Equal(new[] { "Directory", "Extra", "Property", "Registry" }, tables.Keys.OrderBy(k => k));
+            Assert.Equal("E1", (string)tables["Extra"].Element("Add").Element("Extra"));
             Assert.Equal("Added", (string)tables["Registry"].Attribute("Change"));
             Assert.Equal(new[] { "Registry" }, tables["Registry"].Element("Schema").Elements().Where(c => (string)c.Attribute("Key") == "Y").Select(c => c.Name.LocalName));
             Assert.Equal("Reg1", (string)tables["Registry"].Element("Add").Element("Registry"));

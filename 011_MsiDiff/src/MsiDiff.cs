@@ -770,9 +770,8 @@ namespace MsiDiff
 
 		    foreach( KeyValuePair<string, TransformChange> table in GetTableChanges() )
 		    {
-			    // Insert is not in this mask, so a table whose only changes are inserted rows gets
-			    // no Table element.
-			    if( (table.Value & (TransformChange.Create|TransformChange.Drop|TransformChange.Delete|TransformChange.Modify|TransformChange.Schema )) != 0 )
+			    // A table whose only changes are inserted rows gets a Table element too.
+			    if( (table.Value & (TransformChange.Create|TransformChange.Drop|TransformChange.Insert|TransformChange.Delete|TransformChange.Modify|TransformChange.Schema )) != 0 )
 			    {
 				    using( MsiTransformedView view = MsiTransformedView.CreateViewOfDatabase(msidb, table.Key) )
 				    {
