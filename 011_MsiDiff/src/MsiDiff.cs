@@ -1144,7 +1144,11 @@ namespace MsiDiff
 			// A conflict adds the Schema flag, and creates an entry holding only Schema when the
 			// table had no transform rows.
 			foreach( SchemaConflict conflict in SchemaConflicts )
-				changes[conflict.Table] |= TransformChange.Schema;
+			{
+				TransformChange change = 0;
+				changes.TryGetValue( conflict.Table, out change );
+				changes[conflict.Table] = change | TransformChange.Schema;
+			}
 
 			return changes;
 		}
