@@ -459,6 +459,8 @@ namespace MsiDiff
 					// afterwards. The transform, patch, compare and base branches leave it by
 					// return or break.
 					Transforms.Remove( transform );	// so we don't try to apply it again.
+					if( transform is TransformTransform )
+						TransformCount--;
 
 					if( transform is TransformTransform || transform is PatchTransform )
 					{
@@ -704,7 +706,10 @@ namespace MsiDiff
 				// The kind of the second file is chosen by extension, ignoring case. Anything
 				// other than .mst or .msp is compared as a package.
 				if( updatefile.EndsWith(".mst", StringComparison.OrdinalIgnoreCase) )
+				{
 					Transforms.Add(new TransformTransform(updatefile));
+					TransformCount++;
+				}
 				else if( updatefile.EndsWith(".msp", StringComparison.OrdinalIgnoreCase) )
 					Transforms.Add(new PatchTransform(this, updatefile));
 				else
