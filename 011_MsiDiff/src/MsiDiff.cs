@@ -486,6 +486,7 @@ namespace MsiDiff
 						// Nothing else can be applied without a base, so the whole list goes and
 						// the form ends up with no database.
 						Transforms.Clear();		// Get rid of the base database transform.
+						TransformCount = 0;
 						break;					// Fall back to nothing,
 					}
 					else
@@ -577,6 +578,7 @@ namespace MsiDiff
 			// Reset the transforms.
 
 			Transforms.Clear();
+			TransformCount = 0;
 			SchemaConflicts.Clear();
 			ApplyDataTransform( new BaseDatabaseTransform(basefile) );
 		}
@@ -1407,6 +1409,7 @@ namespace MsiDiff
 		void closeToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			Transforms.Clear();
+			TransformCount = 0;
 			UpdateDataTransforms();
 		}
 
