@@ -329,6 +329,8 @@ namespace MSIXBundleWizard
                 {
                     if (!_wizardData.OutputLocation.EndsWith(@"\"))
                         _wizardData.OutputLocation += @"\";
+                    // The location is a folder, which may not exist yet.
+                    System.IO.Directory.CreateDirectory(_wizardData.OutputLocation);
 
                     _wizardData.OutputLocation = _wizardData.OutputLocation + sFirstPackageName + "_" + sFirstPackageVersion + ".msixbundle";
                 }
