@@ -6,12 +6,12 @@ namespace ZenveRio
 
     /// <summary>
     /// COM interface over a native preferences store; member order must match the native vtable,
-    /// since InterfaceIsIUnknown binds calls by slot position rather than by name. Inserting,
-    /// removing or reordering any member here shifts every later slot and sends calls to the wrong
-    /// native method. It also inherits IUserSettingsRipley, whose members occupy the slots before
-    /// these.
+    /// since early-bound calls go by slot position rather than by name. The interface is dual, so
+    /// IDispatch's slots come first; like every user-settings interface it lists its members from
+    /// BestPracticesHelp on, the inherited ones included. Inserting, removing or reordering any
+    /// member here shifts every later slot and sends calls to the wrong native method.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("8F73AA35-5D3D-4764-AFB5-BEA9A8EEFEE2"), TypeLibType(TypeLibTypeFlags.FDual)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("8F73AA35-5D3D-4764-AFB5-BEA9A8EEFEE2"), TypeLibType(TypeLibTypeFlags.FDual)]
     public interface IUserSettingsTriceSP1 : IUserSettingsRipley
     {
         [DispId(1)]
