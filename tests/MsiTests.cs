@@ -117,6 +117,23 @@ namespace Toolset.Tests
         }
 
         [Fact]
+        public void EachStreamOfATransformIsExtractedIntoAFileOfItsOwn()
+        {
+            string mst = Path.Combine(dir, "a.mst");
+            using (Database update = OpenDatabase(Package("b.msi", CreateProperty, Property("ProductName", "Demo 2")), PersistMode.ReadOnly))
+            using (Database reference = OpenDatabase(Package("a.msi", CreateProperty, Property("ProductName", "Demo")), PersistMode.ReadOnly))
+                update.GenerateTransform(reference, mst);
+
+            using (var transform = new MinoNex.Interop.Stg.TransformStorage(mst))
+            {
+                string summary = transform.GetSummaryInformationStream().Single(f => Path.GetFileName(f) == "\u0005SummaryInformation");
+                // The file made for the stream holds it alone.
+                using (var extracted = new MinoNex.Interop.Stg.TransformStorage(summary))
+                    Assert.Equal(new[] { summary }, extracted.GetSummaryInformationStream().Select(f => Path.Combine(Path.GetDirectoryName(summary), Path.GetFileName(f))));
+            }
+        }
+
+        [Fact]
         public void WithoutAProductKeyTheToolsAreNotExpress()
         {
             Assert.False(MinoNexHelp.IsExpress);

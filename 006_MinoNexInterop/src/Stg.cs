@@ -51,7 +51,7 @@ namespace MinoNex.Interop
             int OpenStorage([MarshalAs(UnmanagedType.LPWStr)] string fileName, IntPtr passNull, Types.StgmConstants mode, IntPtr passNull2, int reserved, out IStorage storage);
             [StgManuallyTestedAttribute]
             int CopyTo(int lengthOfIdentifiersToExclude, IntPtr identifiersToExclude, IntPtr excludeBlock, [In, Out] IStorage destination);
-            int MoveElementTo([In][MarshalAs(UnmanagedType.LPWStr)] string elementName, ref IStorage destination, [In][MarshalAs(UnmanagedType.LPWStr)] string newName, Types.StgMove moveType);
+            int MoveElementTo([In][MarshalAs(UnmanagedType.LPWStr)] string elementName, [In] IStorage destination, [In][MarshalAs(UnmanagedType.LPWStr)] string newName, Types.StgMove moveType);
 
             int Commit(Types.CommitTypes commit);
             int Revert();
@@ -206,7 +206,7 @@ namespace MinoNex.Interop
                         // target.
                         if (File.Exists(tempFileToUse)) File.Delete(tempFileToUse);
 
-                        ExtractStorageToFile(tempFileToUse, item.pwcsName, Types.StorageFileFormat.DocFile);
+                        ExtractStreamToFile(tempFileToUse, item.pwcsName, Types.StorageFileFormat.DocFile);
                         AddExtractedFile(tempFileToUse);
                     }
                 }
@@ -651,6 +651,27 @@ namespace MinoNex.Interop
                 // the path can be reopened or detached.
                 Marshal.ReleaseComObject(storage);
                 Marshal.ReleaseComObject(storageToExtract);
+            }
+
+            /// <summary>
+            /// Copies a stream of this document into a structured document file of its own.
+            /// </summary>
+            /// <param name="fileToExtract">the file to create</param>
+            /// <param name="streamName">the name of the stream, kept in the new file</param>
+            /// <param name="fileFormat">the format of the created file</param>
+            protected void ExtractStreamToFile(string fileToExtract, string streamName, Types.StorageFileFormat fileFormat)
+            {
+                if (_storage == null)
+                    OpenStorage();
+
+                object obj;
+                uint createResult = NativeMethods.StgCreateStorageEx(fileToExtract, Types.StgmConstants.StandardWriteMode, fileFormat, 0, IntPtr.Zero, IntPtr.Zero, ref IStorageGuid, out obj);
+                if (createResult != 0 || obj == null)
+                    throw new StorageException("Failed to Create Storage Object.  Received result " + createResult.ToString() + " from StgCreateStorageEx");
+
+                Stg.IStorage storage = (Stg.IStorage)obj;
+                _storage.MoveElementTo(streamName, storage, streamName, Types.StgMove.Copy);
+                Marshal.ReleaseComObject(storage);
             }
 
             protected virtual STATSTG[] EnumerateStorageItems()

@@ -1,7 +1,8 @@
 /*
  * Stand-in for the structured storage part of ole32.dll (compound files), as MinoNex.Interop's
  * Stg.cs calls it: StgOpenStorageEx and StgCreateStorageEx, and the IStorage and IEnumSTATSTG
- * objects they hand out (OpenStorage, EnumElements, Next, CopyTo, Stat). The compound
+ * objects they hand out (OpenStorage, EnumElements, Next, CopyTo, MoveElementTo as a copy,
+ * Stat). The compound
  * files are read and written by Debian's libgsf.
  *
  * Mono calls these objects through their vtables in the order Stg.cs declares the methods. The
@@ -185,6 +186,29 @@ static void copy_class_id(GsfInfile *from, GsfOutfile *to)
         gsf_outfile_msole_set_class_id(GSF_OUTFILE_MSOLE(to), clsid);
 }
 
+static gboolean copy_storage(GsfInfile *from, GsfOutfile *to);
+
+/* Copies one stream or sub-storage (child, which it releases) into to under name. */
+static gboolean copy_element(GsfInput *child, const char *name, GsfOutfile *to)
+{
+    gboolean storage, ok;
+    GsfOutput *target;
+
+    if (child == NULL)
+        return FALSE;
+    storage = is_storage(child);
+    target = gsf_outfile_new_child(to, name, storage);
+    if (target == NULL) {
+        g_object_unref(child);
+        return FALSE;
+    }
+    ok = storage ? copy_storage(GSF_INFILE(child), GSF_OUTFILE(target)) : gsf_input_copy(child, target);
+    ok = gsf_output_close(target) && ok;
+    g_object_unref(target);
+    g_object_unref(child);
+    return ok;
+}
+
 /* Copies every stream and sub-storage of from into to, with the class IDs. */
 static gboolean copy_storage(GsfInfile *from, GsfOutfile *to)
 {
@@ -192,25 +216,8 @@ static gboolean copy_storage(GsfInfile *from, GsfOutfile *to)
     gboolean ok = TRUE;
 
     copy_class_id(from, to);
-    for (i = 0; i < count && ok; i++) {
-        const char *name = gsf_infile_name_by_index(from, i);
-        GsfInput *child = gsf_infile_child_by_index(from, i);
-        gboolean storage;
-        GsfOutput *target;
-
-        if (child == NULL)
-            return FALSE;
-        storage = is_storage(child);
-        target = gsf_outfile_new_child(to, name, storage);
-        if (target == NULL) {
-            g_object_unref(child);
-            return FALSE;
-        }
-        ok = storage ? copy_storage(GSF_INFILE(child), GSF_OUTFILE(target)) : gsf_input_copy(child, target);
-        ok = gsf_output_close(target) && ok;
-        g_object_unref(target);
-        g_object_unref(child);
-    }
+    for (i = 0; i < count && ok; i++)
+        ok = copy_element(gsf_infile_child_by_index(from, i), gsf_infile_name_by_index(from, i), to);
     return ok;
 }
 
@@ -220,6 +227,27 @@ static HRESULT storage_copy_to(Storage *self, int32_t exclude_count, void *exclu
     (void)exclude_count; (void)exclude_iids; (void)exclude_names;
 
     return set_result(result, copy_storage(self->in, destination->out) ? S_OK : STG_E_CANTSAVE);
+}
+
+/* Only the copy (STGMOVE_COPY) is served: the storages read here are never changed. */
+static HRESULT storage_move_element_to(Storage *self, const gunichar2 *name, Storage *destination,
+                                       const gunichar2 *new_name, uint32_t flags, int32_t *result)
+{
+    char *element, *target;
+    GsfInput *child;
+    gboolean ok;
+
+    if (flags != 1 || self->in == NULL || destination->out == NULL)
+        return set_result(result, STG_E_INVALIDFUNCTION);
+    element = to_utf8(name);
+    child = gsf_infile_child_by_name(self->in, element);
+    g_free(element);
+    if (child == NULL)
+        return set_result(result, STG_E_FILENOTFOUND);
+    target = to_utf8(new_name);
+    ok = copy_element(child, target, destination->out);
+    g_free(target);
+    return set_result(result, ok ? S_OK : STG_E_CANTSAVE);
 }
 
 static HRESULT storage_enum_elements(Storage *self, uint32_t reserved1, void *reserved2, uint32_t reserved3,
@@ -316,6 +344,7 @@ static void init_vtables(void)
     storage_vtbl[2] = (void *)storage_release;
     storage_vtbl[6] = (void *)storage_open_storage;
     storage_vtbl[7] = (void *)storage_copy_to;
+    storage_vtbl[8] = (void *)storage_move_element_to;
     storage_vtbl[11] = (void *)storage_enum_elements;
     storage_vtbl[17] = (void *)storage_stat;
     storage_vtbl[0] = (void *)storage_query_interface;
