@@ -335,18 +335,20 @@ namespace MinoNex.Interop
             }
 
             /// <summary>
-            /// propInt and propertyPtr share offset 4 as a union. Which one is read depends on
-            /// propertyKind.
+            /// propInt and propertyPtr share one slot as a union, which follows propertyKind at
+            /// pointer alignment (offset 4 in a 32-bit process, 8 in a 64-bit one). Which one is
+            /// read depends on propertyKind.
             /// </summary>
-            [StructLayout(LayoutKind.Explicit)]
+            [StructLayout(LayoutKind.Sequential)]
             public struct PropertySpecification
             {
-                [FieldOffset(0)]
                 public int propertyKind;
-                [FieldOffset(4)]
-                public int propInt;
-                [FieldOffset(4)]
                 public IntPtr propertyPtr;
+                public int propInt
+                {
+                    get { return unchecked((int)propertyPtr.ToInt64()); }
+                    set { propertyPtr = new IntPtr(value); }
+                }
             }
 
             public struct PropertyVariant
