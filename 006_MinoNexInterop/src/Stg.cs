@@ -390,6 +390,8 @@ namespace MinoNex.Interop
                                 // The slot is taken as DateTime ticks, so the raw value
                                 // 864000000000 gives one day after 1 January 0001.
                                 return new DateTime(pointerValue.ToInt64());
+                            case VariantTypeID.Filetime:
+                                return DateTime.FromFileTime(pointerValue.ToInt64());
                             default:
                                 // Any type not listed above throws instead of returning a value.
                                 throw new NotImplementedException("Attempted to retrieve an unhandled variant type: " + typeId.ToString());
@@ -842,10 +844,8 @@ namespace MinoNex.Interop
                     spec.propInt = statPropStruct.propertyId;
                     if (propertyStorage.ReadMultiple(1, ref spec, ref variant) == 0)
                     {
-                        // The cast means only string-valued properties can be collected. A numeric
-                        // value makes Value return a boxed int or long, and the cast throws
-                        // InvalidCastException.
-                        resultData.Add((string)variant.Value);
+                        // Numbers and times are collected as their text.
+                        resultData.Add(variant.Value?.ToString());
                     }
                 }
 
