@@ -129,7 +129,7 @@ namespace Toolset.Tests
                 string summary = transform.GetSummaryInformationStream().Single(f => Path.GetFileName(f) == "\u0005SummaryInformation");
                 // The file made for the stream holds it alone.
                 using (var extracted = new MinoNex.Interop.Stg.TransformStorage(summary))
-                    Assert.Equal(new[] { summary }, extracted.GetSummaryInformationStream().Select(f => Path.Combine(Path.GetDirectoryName(summary), Path.GetFileName(f))));
+                    Assert.Equal(new[] { Path.GetFileName(summary) }, extracted.GetSummaryInformationStream().Select(Path.GetFileName));
             }
         }
 
