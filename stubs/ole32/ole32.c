@@ -2,8 +2,7 @@
  * Stand-in for the structured storage part of ole32.dll (compound files), as MinoNex.Interop's
  * Stg.cs calls it: StgOpenStorageEx and StgCreateStorageEx, and the IStorage and IEnumSTATSTG
  * objects they hand out (OpenStorage, EnumElements, Next, CopyTo, MoveElementTo as a copy,
- * Stat). The compound
- * files are read and written by Debian's libgsf.
+ * Stat). The compound files are read and written by Debian's libgsf.
  *
  * Mono calls these objects through their vtables in the order Stg.cs declares the methods. The
  * IStorage methods there lack [PreserveSig], so Mono passes a pointer for the declared int result
